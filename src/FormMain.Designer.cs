@@ -1,11 +1,5 @@
 namespace NMEA2000Config2_Main {
     public partial class FormMain : global::System.Windows.Forms.Form {
-        private global::System.ComponentModel.IContainer components = null;
-        private global::System.IO.Ports.SerialPort serialPort1;
-        private global::System.Windows.Forms.CheckBox RevolutionLimitEnableCheckBox;
-        private global::System.Windows.Forms.TextBox RevolutionLimit;
-        private global::System.Windows.Forms.TrackBar trackBarDamping;
-        private global::System.Windows.Forms.ToolStripMenuItem produktionToolStripMenuItem;
 
         void ButtonWriteRevolution_Click(object sender, global::System.EventArgs e) {
             WriteTextTo2Bytes(128, 130, 131, RevolutionLimit.Text, 1);

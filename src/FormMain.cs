@@ -431,7 +431,7 @@ namespace NMEA2000Config2_Main
                             Offset.Modultype == 111 || Offset.Modultype == 112 || Offset.Modultype == 113 || Offset.Modultype == 121 ||
                             Offset.Modultype == 122 || Offset.Modultype == 123)
                         {
-                            String version = Convert.ToString(Offset.Modultype);
+                            Offset.ModulVersion = Convert.ToString(Offset.Modultype);
                             pictureBox_connect.Visible = true;
                             MessageBox.Show("Modul " + modultext + "  gefunden", "suche Interface", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             // The warning is only advisory. The loaded template is kept and the

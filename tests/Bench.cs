@@ -189,6 +189,26 @@ namespace NMEA2000Config2.Tests
             });
         }
 
+        /// <summary>
+        /// Plays the device on ModuleEnd once, on a thread of its own: waits for a request frame
+        /// and answers with the given bytes.
+        /// </summary>
+        public void Answer(params byte[] reply)
+        {
+            new Thread(() =>
+            {
+                using (FileStream input = new FileStream(ModuleEnd, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (FileStream output = new FileStream(ModuleEnd, FileMode.Open, FileAccess.Write, FileShare.ReadWrite))
+                {
+                    for (int i = 0; i < 5; i++)
+                    {
+                        input.ReadByte();
+                    }
+                    output.Write(reply, 0, reply.Length);
+                }
+            }) { IsBackground = true }.Start();
+        }
+
         /// <summary>The values that a dialog's fields show, in the order they were added.</summary>
         public static List<string> Fields(Form dialog)
         {

@@ -147,7 +147,10 @@ namespace NMEA2000Config2.Tests
                 FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 shown.Add(dialog.Text + ": " + (text == null ? "" : text.GetValue(dialog)));
                 int next = shown.Count - 1;
-                (next < answers.Length ? answers[next] : f => f.Close())(dialog);
+                Action<Form> answer = next < answers.Length ? answers[next] : f => f.Close();
+                // Answered from the message loop, not from within the tick: a timer does not
+                // tick again while its handler runs, and the answer may open further forms.
+                dialog.BeginInvoke(answer, dialog);
             };
             Ui(() => timer.Start());
             try
@@ -207,6 +210,23 @@ namespace NMEA2000Config2.Tests
                     output.Write(reply, 0, reply.Length);
                 }
             }) { IsBackground = true }.Start();
+        }
+
+        /// <summary>An answer to a file dialog of the main window: enters the path and confirms.</summary>
+        public Action<Form> ChooseFile(string dialog, string path)
+        {
+            FileDialog fileDialog = Get<FileDialog>(dialog);
+            return form =>
+            {
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fileDialog)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fileDialog)).PerformClick();
+            };
+        }
+
+        /// <summary>Waits until the UI thread has ended, as after Datei › Beenden.</summary>
+        public bool Exited()
+        {
+            return ui.Join(10000);
         }
 
         /// <summary>The values that a dialog's fields show, in the order they were added.</summary>

@@ -16,8 +16,7 @@ namespace NMEA2000Config2.Tests
 
         static string NewFile()
         {
-            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
-            return file;
+            return Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
         }
 
         [Fact]

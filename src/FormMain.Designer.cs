@@ -109,7 +109,7 @@ namespace NMEA2000Config2_Main {
                 float Value = 0;
                 ushort Value16 = 0;
                 bool Error = false;
-                Value = (float)global::System.Double.Parse(FormHistory.RPM1.Replace(".", ",")) * 60;
+                Value = (float)global::System.Double.Parse(FormHistory.RPM1.Replace(".", ","), global::System.Globalization.CultureInfo.GetCultureInfo("de-DE")) * 60;
                 if (Value < 65000) {
                     Value16 = global::System.Convert.ToUInt16(Value);
                     WriteTextTo2Bytes(128, 170, 171, global::System.Convert.ToString(Value16), 1);
@@ -117,7 +117,7 @@ namespace NMEA2000Config2_Main {
                 else {
                     Error = true;
                 }
-                Value = (float)global::System.Double.Parse(FormHistory.RPM2.Replace(".", ",")) * 60;
+                Value = (float)global::System.Double.Parse(FormHistory.RPM2.Replace(".", ","), global::System.Globalization.CultureInfo.GetCultureInfo("de-DE")) * 60;
                 if (Value < 65000) {
                     Value16 = global::System.Convert.ToUInt16(Value);
                     WriteTextTo2Bytes(128, 172, 173, global::System.Convert.ToString(Value16), 1);
@@ -125,7 +125,7 @@ namespace NMEA2000Config2_Main {
                 else {
                     Error = true;
                 }
-                Value = (float)global::System.Double.Parse(FormHistory.RPM3.Replace(".", ",")) * 60;
+                Value = (float)global::System.Double.Parse(FormHistory.RPM3.Replace(".", ","), global::System.Globalization.CultureInfo.GetCultureInfo("de-DE")) * 60;
                 if (Value < 65000) {
                     Value16 = global::System.Convert.ToUInt16(Value);
                     WriteTextTo2Bytes(128, 174, 175, global::System.Convert.ToString(Value16), 1);
@@ -133,7 +133,7 @@ namespace NMEA2000Config2_Main {
                 else {
                     Error = true;
                 }
-                Value = (float)global::System.Double.Parse(FormHistory.RPM4.Replace(".", ",")) * 60;
+                Value = (float)global::System.Double.Parse(FormHistory.RPM4.Replace(".", ","), global::System.Globalization.CultureInfo.GetCultureInfo("de-DE")) * 60;
                 if (Value < 65000) {
                     Value16 = global::System.Convert.ToUInt16(Value);
                     WriteTextTo2Bytes(128, 176, 177, global::System.Convert.ToString(Value16), 1);
@@ -141,7 +141,7 @@ namespace NMEA2000Config2_Main {
                 else {
                     Error = true;
                 }
-                Value = (float)global::System.Double.Parse(FormHistory.RPM5.Replace(".", ",")) * 60;
+                Value = (float)global::System.Double.Parse(FormHistory.RPM5.Replace(".", ","), global::System.Globalization.CultureInfo.GetCultureInfo("de-DE")) * 60;
                 if (Value < 65000) {
                     Value16 = global::System.Convert.ToUInt16(Value);
                     WriteTextTo2Bytes(128, 178, 179, global::System.Convert.ToString(Value16), 1);
@@ -149,7 +149,7 @@ namespace NMEA2000Config2_Main {
                 else {
                     Error = true;
                 }
-                Value = (float)global::System.Double.Parse(FormHistory.RPM6.Replace(".", ",")) * 60;
+                Value = (float)global::System.Double.Parse(FormHistory.RPM6.Replace(".", ","), global::System.Globalization.CultureInfo.GetCultureInfo("de-DE")) * 60;
                 if (Value < 65000) {
                     Value16 = global::System.Convert.ToUInt16(Value);
                     WriteTextTo2Bytes(128, 180, 181, global::System.Convert.ToString(Value16), 1);

@@ -1,8 +1,10 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -61,6 +63,19 @@ namespace NMEA2000Config2.Tests
             Assert.Contains(": eingegebener Wert zu groß! max 1090\nWert wurde nicht gespeichert",
                 bench.Click("historieToolStripMenuItem", d => Bench.Fill(d, "Speichern", "2000")));
             Assert.Equal(90, bench.Peek(0, 170));
+
+            // The click runs on the UI thread in this thread's culture, here one with "," as group separator.
+            CultureInfo german = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                bench.Click("historieToolStripMenuItem", d => Bench.Fill(d, "Speichern", "2.5"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = german;
+            }
+            Assert.Equal(150, bench.Peek(0, 170));
         }
 
         [Fact]

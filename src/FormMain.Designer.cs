@@ -18,6 +18,12 @@ namespace NMEA2000Config2_Main {
             serialMessage1.Receive(serialPort1);
 
             value = 100;
+            NMEA2000Config2.SerialMessage serialMessage4 = new NMEA2000Config2.SerialMessage(0, 138, 0);
+            serialMessage4.Send(serialPort1);
+            NMEA2000Config2.SerialMessage serialMessage5 = new NMEA2000Config2.SerialMessage();
+            if (serialMessage5.Receive(serialPort1)) {
+                value = serialMessage5.EEPromValue;
+            }
             NMEA2000Config2.SerialMessage serialMessage2 = new NMEA2000Config2.SerialMessage(128, 138, value);
             serialMessage2.Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage3 = new NMEA2000Config2.SerialMessage();

@@ -78,6 +78,9 @@ namespace NMEA2000Config2.Tests
         {
             Save("spannungsteilerToolStripMenuItem", 11, 12, 13, 14, 15);
             Assert.Equal(new byte[] { 11, 12, 13, 14, 15 }, new[] { bench.Peek(0, 64), bench.Peek(0, 94), bench.Peek(0, 34), bench.Peek(0, 125), bench.Peek(0, 138) });
+            bench.SetText("RevolutionLimit", "3000");
+            bench.Click("ButtonWriteRevolution");
+            Assert.Equal(15, bench.Peek(0, 138));
         }
 
         [Fact]

@@ -363,6 +363,8 @@ namespace NMEA2000Config2_Main
                 }
                 catch
                 {
+                    serialPort1.Close();
+                    MessageBox.Show("keine Verbindung möglich, \nprüfen Sie alle Anschlüsse\nund versuchen Sie es erneut", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     ButtonConnect.Enabled = true;
                     ButtonDisconnect.Enabled = false;
                     pictureBox_connect.Visible = false;

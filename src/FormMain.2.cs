@@ -12,16 +12,20 @@ namespace NMEA2000Config2_Main
         #region Danken
         private void öffnenToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            BinaryReader EEPROM_Read = null;
             try
             {
                 //Dateidialog anzeigen
                 OpenFDialog.Filter = "Config Datei (*.cfg)|*.cfg";
-                OpenFDialog.ShowDialog();
+                if (OpenFDialog.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
 
-                // The reader wraps a stream opened on whatever name the dialog holds after it
-                // closes. Any exception thrown here or below is swallowed by the empty catch, so a
-                // cancelled dialog or a short file ends the load with no message.
-                BinaryReader EEPROM_Read = new BinaryReader(File.OpenRead(OpenFDialog.FileName));
+                // A cancelled dialog loads nothing. An exception thrown here or below, such as for
+                // a short file, closes the file and ends the load with a message; fields filled
+                // before it keep their new values.
+                EEPROM_Read = new BinaryReader(File.OpenRead(OpenFDialog.FileName));
 
                 String ReadString = null;
                 int i;
@@ -196,9 +200,13 @@ namespace NMEA2000Config2_Main
                 }
                 EEPROM_Read.Close();
             }
-            catch
+            catch (Exception ex)
             {
-
+                if (EEPROM_Read != null)
+                {
+                    EEPROM_Read.Close();
+                }
+                MessageBox.Show("Konfigurationsdatei konnte nicht vollständig geladen werden\n\n" + ex.Message, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -218,146 +226,156 @@ namespace NMEA2000Config2_Main
         {
             SaveFDialog.FileName = "MDE640.cfg";
             SaveFDialog.Filter = "Config Datei (*.cfg)|*.cfg";
-            SaveFDialog.ShowDialog();
+            if (SaveFDialog.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
 
-            // File.OpenWrite does not shorten an existing file. Since exactly 256 bytes are
-            // written, a longer file keeps its trailing bytes.
-            BinaryWriter EEPROM_Write = new BinaryWriter(File.OpenWrite(SaveFDialog.FileName));
+            try
+            {
+                // The header written here is the one the open handler checks, and offset 4 holds the
+                // module type that drives the labels. If these bytes change, the two handlers must
+                // change together.
+                EEPROMTemplate[0] = Convert.ToByte('M');
+                EEPROMTemplate[1] = Convert.ToByte('D');
+                EEPROMTemplate[2] = Convert.ToByte('E');
+                EEPROMTemplate[3] = Convert.ToByte('6');
+                EEPROMTemplate[4] = Offset.Modultype;
 
-            // The header written here is the one the open handler checks, and offset 4 holds the
-            // module type that drives the labels. If these bytes change, the two handlers must
-            // change together.
-            EEPROMTemplate[0] = Convert.ToByte('M');
-            EEPROMTemplate[1] = Convert.ToByte('D');
-            EEPROMTemplate[2] = Convert.ToByte('E');
-            EEPROMTemplate[3] = Convert.ToByte('6');
-            EEPROMTemplate[4] = Offset.Modultype;
+                //Konfig Öldruck
+                WriteBytesToArray(40, Convert.ToInt16(OilPressTextBoxVoltage1.Text));
+                WriteBytesToArray(42, Convert.ToInt16(OilPressTextBoxVoltage2.Text));
+                WriteBytesToArray(44, Convert.ToInt16(OilPressTextBoxVoltage3.Text));
+                WriteBytesToArray(46, Convert.ToInt16(OilPressTextBoxVoltage4.Text));
+                WriteBytesToArray(48, Convert.ToInt16(OilPressTextBoxVoltage5.Text));
+                WriteBytesToArray(50, Convert.ToInt16(OilPressTextBoxValue1.Text));
+                WriteBytesToArray(52, Convert.ToInt16(OilPressTextBoxValue2.Text));
+                WriteBytesToArray(54, Convert.ToInt16(OilPressTextBoxValue3.Text));
+                WriteBytesToArray(56, Convert.ToInt16(OilPressTextBoxValue4.Text));
+                WriteBytesToArray(58, Convert.ToInt16(OilPressTextBoxValue5.Text));
+                WriteBytesToArray(60, Convert.ToInt16(OilPressTextBoxAlarmValue.Text));
+                EEPROMTemplate[62] = Convert.ToByte(ComboBoxOilPressKalibrationPoints.Text);
+                EEPROMTemplate[63] = Convert.ToByte(OilAlarmCheckBox.Checked);
 
-            //Konfig Öldruck
-            WriteBytesToArray(40, Convert.ToInt16(OilPressTextBoxVoltage1.Text));
-            WriteBytesToArray(42, Convert.ToInt16(OilPressTextBoxVoltage2.Text));
-            WriteBytesToArray(44, Convert.ToInt16(OilPressTextBoxVoltage3.Text));
-            WriteBytesToArray(46, Convert.ToInt16(OilPressTextBoxVoltage4.Text));
-            WriteBytesToArray(48, Convert.ToInt16(OilPressTextBoxVoltage5.Text));
-            WriteBytesToArray(50, Convert.ToInt16(OilPressTextBoxValue1.Text));
-            WriteBytesToArray(52, Convert.ToInt16(OilPressTextBoxValue2.Text));
-            WriteBytesToArray(54, Convert.ToInt16(OilPressTextBoxValue3.Text));
-            WriteBytesToArray(56, Convert.ToInt16(OilPressTextBoxValue4.Text));
-            WriteBytesToArray(58, Convert.ToInt16(OilPressTextBoxValue5.Text));
-            WriteBytesToArray(60, Convert.ToInt16(OilPressTextBoxAlarmValue.Text));
-            EEPROMTemplate[62] = Convert.ToByte(ComboBoxOilPressKalibrationPoints.Text);
-            EEPROMTemplate[63] = Convert.ToByte(OilAlarmCheckBox.Checked);
+                //Konfig Temperatur
+                WriteBytesToArray(70, Convert.ToInt16(TempTextBoxVoltage1.Text));
+                WriteBytesToArray(72, Convert.ToInt16(TempTextBoxVoltage2.Text));
+                WriteBytesToArray(74, Convert.ToInt16(TempTextBoxVoltage3.Text));
+                WriteBytesToArray(76, Convert.ToInt16(TempTextBoxVoltage4.Text));
+                WriteBytesToArray(78, Convert.ToInt16(TempTextBoxVoltage5.Text));
+                WriteBytesToArray(80, Convert.ToInt16(TempTextBoxValue1.Text));
+                WriteBytesToArray(82, Convert.ToInt16(TempTextBoxValue2.Text));
+                WriteBytesToArray(84, Convert.ToInt16(TempTextBoxValue3.Text));
+                WriteBytesToArray(86, Convert.ToInt16(TempTextBoxValue4.Text));
+                WriteBytesToArray(88, Convert.ToInt16(TempTextBoxValue5.Text));
+                WriteBytesToArray(90, Convert.ToInt16(TempAlarmValue.Text));
+                EEPROMTemplate[92] = Convert.ToByte(ComboBoxTempKalibrationPoints.Text);
+                EEPROMTemplate[93] = Convert.ToByte(TempAlarmCheckBox.Checked);
 
-            //Konfig Temperatur
-            WriteBytesToArray(70, Convert.ToInt16(TempTextBoxVoltage1.Text));
-            WriteBytesToArray(72, Convert.ToInt16(TempTextBoxVoltage2.Text));
-            WriteBytesToArray(74, Convert.ToInt16(TempTextBoxVoltage3.Text));
-            WriteBytesToArray(76, Convert.ToInt16(TempTextBoxVoltage4.Text));
-            WriteBytesToArray(78, Convert.ToInt16(TempTextBoxVoltage5.Text));
-            WriteBytesToArray(80, Convert.ToInt16(TempTextBoxValue1.Text));
-            WriteBytesToArray(82, Convert.ToInt16(TempTextBoxValue2.Text));
-            WriteBytesToArray(84, Convert.ToInt16(TempTextBoxValue3.Text));
-            WriteBytesToArray(86, Convert.ToInt16(TempTextBoxValue4.Text));
-            WriteBytesToArray(88, Convert.ToInt16(TempTextBoxValue5.Text));
-            WriteBytesToArray(90, Convert.ToInt16(TempAlarmValue.Text));
-            EEPROMTemplate[92] = Convert.ToByte(ComboBoxTempKalibrationPoints.Text);
-            EEPROMTemplate[93] = Convert.ToByte(TempAlarmCheckBox.Checked);
+                //Konfig Trim
+                WriteBytesToArray(10, Convert.ToInt16(TrimTextBoxVoltage1.Text));
+                WriteBytesToArray(12, Convert.ToInt16(TrimTextBoxVoltage2.Text));
+                WriteBytesToArray(14, Convert.ToInt16(TrimTextBoxVoltage3.Text));
+                WriteBytesToArray(16, Convert.ToInt16(TrimTextBoxVoltage4.Text));
+                WriteBytesToArray(18, Convert.ToInt16(TrimTextBoxVoltage5.Text));
+                WriteBytesToArray(20, Convert.ToInt16(TrimTextBoxValue1.Text));
+                WriteBytesToArray(22, Convert.ToInt16(TrimTextBoxValue2.Text));
+                WriteBytesToArray(24, Convert.ToInt16(TrimTextBoxValue3.Text));
+                WriteBytesToArray(26, Convert.ToInt16(TrimTextBoxValue4.Text));
+                WriteBytesToArray(28, Convert.ToInt16(TrimTextBoxValue5.Text));
+                EEPROMTemplate[32] = Convert.ToByte(ComboBoxTrimKalibrationPoints.Text);
 
-            //Konfig Trim
-            WriteBytesToArray(10, Convert.ToInt16(TrimTextBoxVoltage1.Text));
-            WriteBytesToArray(12, Convert.ToInt16(TrimTextBoxVoltage2.Text));
-            WriteBytesToArray(14, Convert.ToInt16(TrimTextBoxVoltage3.Text));
-            WriteBytesToArray(16, Convert.ToInt16(TrimTextBoxVoltage4.Text));
-            WriteBytesToArray(18, Convert.ToInt16(TrimTextBoxVoltage5.Text));
-            WriteBytesToArray(20, Convert.ToInt16(TrimTextBoxValue1.Text));
-            WriteBytesToArray(22, Convert.ToInt16(TrimTextBoxValue2.Text));
-            WriteBytesToArray(24, Convert.ToInt16(TrimTextBoxValue3.Text));
-            WriteBytesToArray(26, Convert.ToInt16(TrimTextBoxValue4.Text));
-            WriteBytesToArray(28, Convert.ToInt16(TrimTextBoxValue5.Text));
-            EEPROMTemplate[32] = Convert.ToByte(ComboBoxTrimKalibrationPoints.Text);
+                //Konfig Tank
+                WriteBytesToArray(100, Convert.ToInt16(TankTextBoxVoltage1.Text));
+                WriteBytesToArray(102, Convert.ToInt16(TankTextBoxVoltage2.Text));
+                WriteBytesToArray(104, Convert.ToInt16(TankTextBoxVoltage3.Text));
+                WriteBytesToArray(106, Convert.ToInt16(TankTextBoxVoltage4.Text));
+                WriteBytesToArray(108, Convert.ToInt16(TankTextBoxVoltage5.Text));
+                WriteBytesToArray(110, Convert.ToInt16(TankTextBoxValue1.Text));
+                WriteBytesToArray(112, Convert.ToInt16(TankTextBoxValue2.Text));
+                WriteBytesToArray(114, Convert.ToInt16(TankTextBoxValue3.Text));
+                WriteBytesToArray(116, Convert.ToInt16(TankTextBoxValue4.Text));
+                WriteBytesToArray(118, Convert.ToInt16(TankTextBoxValue5.Text));
+                WriteBytesToArray(120, Convert.ToInt16(TankTextBoxSize.Text));
+                EEPROMTemplate[122] = Convert.ToByte(ComboBoxTankKalibrationPoints.Text);
+                // If several radio buttons were somehow checked, the last matching test wins, and if
+                // none is checked the type is 0.
+                byte TankType = 0;
+                if (radioButton1.Checked)
+                {
+                    TankType = 0;
+                }
+                if (radioButton2.Checked)
+                {
+                    TankType = 1;
+                }
+                if (radioButton3.Checked)
+                {
+                    TankType = 2;
+                }
+                if (radioButton4.Checked)
+                {
+                    TankType = 3;
+                }
+                if (radioButton5.Checked)
+                {
+                    TankType = 4;
+                }
+                if (radioButton6.Checked)
+                {
+                    TankType = 5;
+                }
+                EEPROMTemplate[123] = TankType;
+                byte InputFunction = 0;
 
-            //Konfig Tank
-            WriteBytesToArray(100, Convert.ToInt16(TankTextBoxVoltage1.Text));
-            WriteBytesToArray(102, Convert.ToInt16(TankTextBoxVoltage2.Text));
-            WriteBytesToArray(104, Convert.ToInt16(TankTextBoxVoltage3.Text));
-            WriteBytesToArray(106, Convert.ToInt16(TankTextBoxVoltage4.Text));
-            WriteBytesToArray(108, Convert.ToInt16(TankTextBoxVoltage5.Text));
-            WriteBytesToArray(110, Convert.ToInt16(TankTextBoxValue1.Text));
-            WriteBytesToArray(112, Convert.ToInt16(TankTextBoxValue2.Text));
-            WriteBytesToArray(114, Convert.ToInt16(TankTextBoxValue3.Text));
-            WriteBytesToArray(116, Convert.ToInt16(TankTextBoxValue4.Text));
-            WriteBytesToArray(118, Convert.ToInt16(TankTextBoxValue5.Text));
-            WriteBytesToArray(120, Convert.ToInt16(TankTextBoxSize.Text));
-            EEPROMTemplate[122] = Convert.ToByte(ComboBoxTankKalibrationPoints.Text);
-            // If several radio buttons were somehow checked, the last matching test wins, and if
-            // none is checked the type is 0.
-            byte TankType = 0;
-            if (radioButton1.Checked)
-            {
-                TankType = 0;
-            }
-            if (radioButton2.Checked)
-            {
-                TankType = 1;
-            }
-            if (radioButton3.Checked)
-            {
-                TankType = 2;
-            }
-            if (radioButton4.Checked)
-            {
-                TankType = 3;
-            }
-            if (radioButton5.Checked)
-            {
-                TankType = 4;
-            }
-            if (radioButton6.Checked)
-            {
-                TankType = 5;
-            }
-            EEPROMTemplate[123] = TankType;
-            byte InputFunction = 0;
+                if (radioButtonFunctionDisable.Checked)
+                {
+                    InputFunction = 0;
+                }
+                if (radioButtonFunctionTank.Checked)
+                {
+                    InputFunction = 1;
+                }
+                if (radioButtonfunctionRudder.Checked)
+                {
+                    InputFunction = 2;
+                }
+                EEPROMTemplate[124] = InputFunction;
+                WriteBytesToArray(134, Convert.ToInt16(textBoxFuelFlowF.Text));
+                WriteBytesToArray(136, Convert.ToInt16(textBoxFuelFlowR.Text));
+                // Engine hours are stored as four bytes with the low byte first, while the other
+                // fields are high byte first. The open handler reads them back in the same order.
+                int Bytecount = Convert.ToInt32(textBoxEngineHours.Text);
+                byte ReadByteHM1 = (byte)(Bytecount >> 0);
+                byte ReadByteHM2 = (byte)(Bytecount >> 8);
+                byte ReadByteHM3 = (byte)(Bytecount >> 16);
+                byte ReadByteHM4 = (byte)(Bytecount >> 24);
+                EEPROMTemplate[6] = ReadByteHM1;
+                EEPROMTemplate[7] = ReadByteHM2;
+                EEPROMTemplate[8] = ReadByteHM3;
+                EEPROMTemplate[9] = ReadByteHM4;
+                WriteBytesToArray(130, Convert.ToInt16(RevolutionLimit.Text));
+                EEPROMTemplate[132] = Convert.ToByte(RevolutionLimitEnableCheckBox.Checked);
+                // The damping track bar value must fit in a byte. On load it is assigned straight back
+                // to Value, which throws outside the track bar's range, and the open handler then
+                // reports that error.
+                EEPROMTemplate[133] = Convert.ToByte(trackBarDamping.Value);
 
-            if (radioButtonFunctionDisable.Checked)
-            {
-                InputFunction = 0;
+                // The file is opened only after every field has been converted, so a field that is
+                // no number leaves it as it was. File.Create empties an existing file, so the file
+                // holds exactly the 256 bytes written.
+                BinaryWriter EEPROM_Write = new BinaryWriter(File.Create(SaveFDialog.FileName));
+                for (int i = 0; i < 256; i++)
+                {
+                    EEPROM_Write.BaseStream.Position = i;
+                    EEPROM_Write.Write(EEPROMTemplate[i]);
+                }
+                EEPROM_Write.Close();
             }
-            if (radioButtonFunctionTank.Checked)
+            catch (Exception ex)
             {
-                InputFunction = 1;
+                MessageBox.Show("Konfiguration wurde nicht gespeichert\n\n" + ex.Message, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            if (radioButtonfunctionRudder.Checked)
-            {
-                InputFunction = 2;
-            }
-            EEPROMTemplate[124] = InputFunction;
-            WriteBytesToArray(134, Convert.ToInt16(textBoxFuelFlowF.Text));
-            WriteBytesToArray(136, Convert.ToInt16(textBoxFuelFlowR.Text));
-            // Engine hours are stored as four bytes with the low byte first, while the other
-            // fields are high byte first. The open handler reads them back in the same order.
-            int Bytecount = Convert.ToInt32(textBoxEngineHours.Text);
-            byte ReadByteHM1 = (byte)(Bytecount >> 0);
-            byte ReadByteHM2 = (byte)(Bytecount >> 8);
-            byte ReadByteHM3 = (byte)(Bytecount >> 16);
-            byte ReadByteHM4 = (byte)(Bytecount >> 24);
-            EEPROMTemplate[6] = ReadByteHM1;
-            EEPROMTemplate[7] = ReadByteHM2;
-            EEPROMTemplate[8] = ReadByteHM3;
-            EEPROMTemplate[9] = ReadByteHM4;
-            WriteBytesToArray(130, Convert.ToInt16(RevolutionLimit.Text));
-            EEPROMTemplate[132] = Convert.ToByte(RevolutionLimitEnableCheckBox.Checked);
-            // The damping track bar value must fit in a byte. On load it is assigned straight back
-            // to Value, which throws outside the track bar's range, and the empty catch would then
-            // hide that error.
-            EEPROMTemplate[133] = Convert.ToByte(trackBarDamping.Value);
-
-            for (int i = 0; i < 256; i++)
-            {
-                EEPROM_Write.BaseStream.Position = i;
-                EEPROM_Write.Write(EEPROMTemplate[i]);
-            }
-            EEPROM_Write.Close();
         }
 
         /// <summary>

@@ -42,6 +42,14 @@ namespace NMEA2000Config2.Tests
             Assert.Equal("300", bench.Text("OilPressTextBoxVoltage1"));
             Assert.Equal("10000", bench.Text("textBoxEngineHours"));
             Assert.Equal("1234", bench.Text("textBoxFuelFlowF"));
+
+            File.Delete("MDE640.cfg");
+            bench.Click("speichernToolStripMenuItem");
+            Assert.False(File.Exists("MDE640.cfg"));
+            bench.SetText("textBoxEngineHours", "");
+            string notSaved = NewFile();
+            Assert.Contains(bench.Click("speichernToolStripMenuItem", bench.ChooseFile("SaveFDialog", notSaved)), s => s.StartsWith("Fehler: "));
+            Assert.False(File.Exists(notSaved));
         }
 
         [Fact]
@@ -65,6 +73,10 @@ namespace NMEA2000Config2.Tests
             Assert.Equal(4, bench.Ui(() => bench.Get<TrackBar>("trackBarDamping").Value));
             Assert.Equal("Trim", bench.Text("groupBoxTrim"));
             Assert.Equal("Ruderlage", bench.Text("groupBoxTank"));
+
+            bench.SetText("textBoxEngineHours", "5");
+            bench.Click("öffnenToolStripMenuItem");
+            Assert.Equal("5", bench.Text("textBoxEngineHours"));
         }
 
         [Fact]
@@ -75,6 +87,9 @@ namespace NMEA2000Config2.Tests
             bench.SetText("textBoxEngineHours", "5");
             Assert.Contains("Fehler: keine gültige Konfigurationsdatei", bench.Click("öffnenToolStripMenuItem", bench.ChooseFile("OpenFDialog", file)));
             Assert.Equal("5", bench.Text("textBoxEngineHours"));
+
+            File.WriteAllBytes(file, new byte[] { (byte)'M', (byte)'D', (byte)'E', (byte)'6', 121, 0, 0 });
+            Assert.Contains(bench.Click("öffnenToolStripMenuItem", bench.ChooseFile("OpenFDialog", file)), s => s.StartsWith("Fehler: "));
         }
     }
 }

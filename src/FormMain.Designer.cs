@@ -21,11 +21,11 @@ namespace NMEA2000Config2_Main {
             this.produktionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.adressClaimToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.produktinfoCodeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.produktinfoNameToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.produktinfoTypeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.produktinfoModellToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.produktinfoSerialNrToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.spannungsteilerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.storageDeviceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.erweiterteNMEA2000EinstellungenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemHelp = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemAbout = new System.Windows.Forms.ToolStripMenuItem();
             this.groupBoxOilPress = new System.Windows.Forms.GroupBox();
@@ -372,11 +372,11 @@ namespace NMEA2000Config2_Main {
             this.produktionToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.adressClaimToolStripMenuItem,
                 this.produktinfoCodeToolStripMenuItem,
-                this.produktinfoNameToolStripMenuItem,
+                this.produktinfoTypeToolStripMenuItem,
                 this.produktinfoModellToolStripMenuItem,
                 this.produktinfoSerialNrToolStripMenuItem,
                 this.spannungsteilerToolStripMenuItem,
-                this.storageDeviceToolStripMenuItem});
+                this.erweiterteNMEA2000EinstellungenToolStripMenuItem});
             this.produktionToolStripMenuItem.Enabled = false;
             this.produktionToolStripMenuItem.Name = "produktionToolStripMenuItem";
             this.produktionToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
@@ -397,12 +397,12 @@ namespace NMEA2000Config2_Main {
             this.produktinfoCodeToolStripMenuItem.Text = "NMEA2000 Produktinfo Code";
             this.produktinfoCodeToolStripMenuItem.Click += new System.EventHandler(this.produktinfoCodeToolStripMenuItem_Click);
             // 
-            // produktinfoNameToolStripMenuItem
+            // produktinfoTypeToolStripMenuItem
             // 
-            this.produktinfoNameToolStripMenuItem.Name = "produktinfoNameToolStripMenuItem";
-            this.produktinfoNameToolStripMenuItem.Size = new System.Drawing.Size(261, 22);
-            this.produktinfoNameToolStripMenuItem.Text = "NMEA2000 Produktinfo Type";
-            this.produktinfoNameToolStripMenuItem.Click += new System.EventHandler(this.produktinfoNameToolStripMenuItem_Click);
+            this.produktinfoTypeToolStripMenuItem.Name = "produktinfoTypeToolStripMenuItem";
+            this.produktinfoTypeToolStripMenuItem.Size = new System.Drawing.Size(261, 22);
+            this.produktinfoTypeToolStripMenuItem.Text = "NMEA2000 Produktinfo Type";
+            this.produktinfoTypeToolStripMenuItem.Click += new System.EventHandler(this.produktinfoTypeToolStripMenuItem_Click);
             // 
             // produktinfoModellToolStripMenuItem
             // 
@@ -425,12 +425,12 @@ namespace NMEA2000Config2_Main {
             this.spannungsteilerToolStripMenuItem.Text = "Spannungsteiler/Drehzahl";
             this.spannungsteilerToolStripMenuItem.Click += new System.EventHandler(this.spannungsteilerToolStripMenuItem_Click);
             // 
-            // storageDeviceToolStripMenuItem
+            // erweiterteNMEA2000EinstellungenToolStripMenuItem
             // 
-            this.storageDeviceToolStripMenuItem.Name = "storageDeviceToolStripMenuItem";
-            this.storageDeviceToolStripMenuItem.Size = new System.Drawing.Size(261, 22);
-            this.storageDeviceToolStripMenuItem.Text = "Erweiterte NMEA2000 Einstellungen";
-            this.storageDeviceToolStripMenuItem.Click += new System.EventHandler(this.storageDeviceToolStripMenuItem_Click);
+            this.erweiterteNMEA2000EinstellungenToolStripMenuItem.Name = "erweiterteNMEA2000EinstellungenToolStripMenuItem";
+            this.erweiterteNMEA2000EinstellungenToolStripMenuItem.Size = new System.Drawing.Size(261, 22);
+            this.erweiterteNMEA2000EinstellungenToolStripMenuItem.Text = "Erweiterte NMEA2000 Einstellungen";
+            this.erweiterteNMEA2000EinstellungenToolStripMenuItem.Click += new System.EventHandler(this.erweiterteNMEA2000EinstellungenToolStripMenuItem_Click);
             // 
             // ToolStripMenuItemHelp
             // 
@@ -680,7 +680,7 @@ namespace NMEA2000Config2_Main {
             this.ButtonOilPressReadVoltage5.Size = new System.Drawing.Size(35, 20);
             this.ButtonOilPressReadVoltage5.TabIndex = 21;
             this.ButtonOilPressReadVoltage5.UseVisualStyleBackColor = true;
-            this.ButtonOilPressReadVoltage5.Click += new System.EventHandler(this.ButtonReadVoltage5_Click);
+            this.ButtonOilPressReadVoltage5.Click += new System.EventHandler(this.ButtonOilPressReadVoltage5_Click);
             // 
             // ButtonOilPressReadVoltage4
             // 
@@ -692,7 +692,7 @@ namespace NMEA2000Config2_Main {
             this.ButtonOilPressReadVoltage4.TabIndex = 20;
             this.ButtonOilPressReadVoltage4.UseVisualStyleBackColor = true;
             this.ButtonOilPressReadVoltage4.Visible = false;
-            this.ButtonOilPressReadVoltage4.Click += new System.EventHandler(this.ButtonReadVoltage4_Click);
+            this.ButtonOilPressReadVoltage4.Click += new System.EventHandler(this.ButtonOilPressReadVoltage4_Click);
             // 
             // ButtonOilPressReadVoltage3
             // 
@@ -704,7 +704,7 @@ namespace NMEA2000Config2_Main {
             this.ButtonOilPressReadVoltage3.TabIndex = 19;
             this.ButtonOilPressReadVoltage3.UseVisualStyleBackColor = true;
             this.ButtonOilPressReadVoltage3.Visible = false;
-            this.ButtonOilPressReadVoltage3.Click += new System.EventHandler(this.ButtonReadVoltage3_Click);
+            this.ButtonOilPressReadVoltage3.Click += new System.EventHandler(this.ButtonOilPressReadVoltage3_Click);
             // 
             // ButtonOilPressReadVoltage2
             // 
@@ -716,7 +716,7 @@ namespace NMEA2000Config2_Main {
             this.ButtonOilPressReadVoltage2.TabIndex = 18;
             this.ButtonOilPressReadVoltage2.UseVisualStyleBackColor = true;
             this.ButtonOilPressReadVoltage2.Visible = false;
-            this.ButtonOilPressReadVoltage2.Click += new System.EventHandler(this.ButtonReadVoltage2_Click);
+            this.ButtonOilPressReadVoltage2.Click += new System.EventHandler(this.ButtonOilPressReadVoltage2_Click);
             // 
             // ButtonOilPressReadVoltage1
             // 
@@ -727,7 +727,7 @@ namespace NMEA2000Config2_Main {
             this.ButtonOilPressReadVoltage1.Size = new System.Drawing.Size(35, 20);
             this.ButtonOilPressReadVoltage1.TabIndex = 17;
             this.ButtonOilPressReadVoltage1.UseVisualStyleBackColor = true;
-            this.ButtonOilPressReadVoltage1.Click += new System.EventHandler(this.ButtonReadVoltage1_Click);
+            this.ButtonOilPressReadVoltage1.Click += new System.EventHandler(this.ButtonOilPressReadVoltage1_Click);
             // 
             // label5
             // 
@@ -1959,7 +1959,7 @@ namespace NMEA2000Config2_Main {
             this.ButtonApply.Text = "Übernehmen";
             this.ButtonApply.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.ButtonApply.UseVisualStyleBackColor = true;
-            this.ButtonApply.Click += new System.EventHandler(this.ButtonApplay_Click);
+            this.ButtonApply.Click += new System.EventHandler(this.ButtonApply_Click);
             // 
             // grouBoxFuelReturn
             // 

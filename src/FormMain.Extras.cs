@@ -303,7 +303,7 @@ namespace NMEA2000Config2_Main {
             }
         }
 
-        void produktinfoNameToolStripMenuItem_Click(object sender, global::System.EventArgs e) {
+        void produktinfoTypeToolStripMenuItem_Click(object sender, global::System.EventArgs e) {
             NMEA2000Config2.FormProductInfoType FormProductInfoType = new NMEA2000Config2.FormProductInfoType();
             byte b = 0;
             FormProductInfoType.Type = "";
@@ -491,7 +491,7 @@ namespace NMEA2000Config2_Main {
             }
         }
 
-        void storageDeviceToolStripMenuItem_Click(object sender, global::System.EventArgs e) {
+        void erweiterteNMEA2000EinstellungenToolStripMenuItem_Click(object sender, global::System.EventArgs e) {
             NMEA2000Config2.FormNavicoDevice FormNavicoDevice = new NMEA2000Config2.FormNavicoDevice();
 
             NMEA2000Config2.SerialMessage serialMessage = new NMEA2000Config2.SerialMessage(1, 4, 0);

@@ -9,7 +9,7 @@ namespace NMEA2000Config2_Main
 {
     public partial class FormMain : System.Windows.Forms.Form
     {
-        #region Danken
+        #region Datei und Übertragung
         private void öffnenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             BinaryReader EEPROM_Read = null;
@@ -345,11 +345,11 @@ namespace NMEA2000Config2_Main
                 WriteBytesToArray(136, Convert.ToInt16(textBoxFuelFlowR.Text));
                 // Engine hours are stored as four bytes with the low byte first, while the other
                 // fields are high byte first. The open handler reads them back in the same order.
-                int Bytecount = Convert.ToInt32(textBoxEngineHours.Text);
-                byte ReadByteHM1 = (byte)(Bytecount >> 0);
-                byte ReadByteHM2 = (byte)(Bytecount >> 8);
-                byte ReadByteHM3 = (byte)(Bytecount >> 16);
-                byte ReadByteHM4 = (byte)(Bytecount >> 24);
+                int EngineHours = Convert.ToInt32(textBoxEngineHours.Text);
+                byte ReadByteHM1 = (byte)(EngineHours >> 0);
+                byte ReadByteHM2 = (byte)(EngineHours >> 8);
+                byte ReadByteHM3 = (byte)(EngineHours >> 16);
+                byte ReadByteHM4 = (byte)(EngineHours >> 24);
                 EEPROMTemplate[6] = ReadByteHM1;
                 EEPROMTemplate[7] = ReadByteHM2;
                 EEPROMTemplate[8] = ReadByteHM3;
@@ -382,17 +382,17 @@ namespace NMEA2000Config2_Main
         /// Callers pass Int16 values, which are widened to int. A negative entry such as -1 is
         /// stored as 0xFF 0xFF, and ConvToText later reads it back as 65535.
         /// </summary>
-        private void WriteBytesToArray(byte Position, int TransceivByte)
+        private void WriteBytesToArray(byte Position, int Value)
         {
-            byte ReadByte0 = 0;
-            byte ReadByte1 = 0;
-            ReadByte0 = (byte)(TransceivByte >> 0);
-            ReadByte1 = (byte)(TransceivByte >> 8);
+            byte LowByte = 0;
+            byte HighByte = 0;
+            LowByte = (byte)(Value >> 0);
+            HighByte = (byte)(Value >> 8);
             // The high byte goes first, which is the opposite of the serial helpers, where
             // EEPromAddress0 carries the low byte. The file layout and the module protocol
             // therefore use different byte orders for the same 16-bit value.
-            EEPROMTemplate[Position] = ReadByte1;
-            EEPROMTemplate[Position + 1] = ReadByte0;
+            EEPROMTemplate[Position] = HighByte;
+            EEPROMTemplate[Position + 1] = LowByte;
         }
 
         // Verbindung testen

@@ -8,29 +8,29 @@ namespace NMEA2000Config2_Main
     public partial class FormMain : Form
     {
         #region Private methods oilpress
-        private void ButtonReadVoltage1_Click(object sender, EventArgs e)
+        private void ButtonOilPressReadVoltage1_Click(object sender, EventArgs e)
         {
             // All five buttons pass the same selector byte. The live reading goes into whichever
             // field the button belongs to, and the point index is decided only by the button.
             OilPressTextBoxVoltage1.Text = ReadVoltagetoText(0xB0);
         }
 
-        private void ButtonReadVoltage2_Click(object sender, EventArgs e)
+        private void ButtonOilPressReadVoltage2_Click(object sender, EventArgs e)
         {
             OilPressTextBoxVoltage2.Text = ReadVoltagetoText(0xB0);
         }
 
-        private void ButtonReadVoltage3_Click(object sender, EventArgs e)
+        private void ButtonOilPressReadVoltage3_Click(object sender, EventArgs e)
         {
             OilPressTextBoxVoltage3.Text = ReadVoltagetoText(0xB0);
         }
 
-        private void ButtonReadVoltage4_Click(object sender, EventArgs e)
+        private void ButtonOilPressReadVoltage4_Click(object sender, EventArgs e)
         {
             OilPressTextBoxVoltage4.Text = ReadVoltagetoText(0xB0);
         }
 
-        private void ButtonReadVoltage5_Click(object sender, EventArgs e)
+        private void ButtonOilPressReadVoltage5_Click(object sender, EventArgs e)
         {
             OilPressTextBoxVoltage5.Text = ReadVoltagetoText(0xB0);
         }
@@ -620,8 +620,8 @@ namespace NMEA2000Config2_Main
             CheckConnection();
         }
         #endregion
-        #region Private methds save
-        private void ButtonApplay_Click(object sender, EventArgs e)
+        #region Private methods apply
+        private void ButtonApply_Click(object sender, EventArgs e)
         {
             //Send reset to avr. Reset message id = 238
             new SerialMessage((byte)238, 0, 0).Send(serialPort1);
@@ -631,7 +631,7 @@ namespace NMEA2000Config2_Main
             Response_1.Receive(serialPort1);
         }
         #endregion
-        #region Private methods consomption
+        #region Private methods fuel flow
         private void ButtonReadFuelFlowFConfig_Click(object sender, EventArgs e)
         {
             // The fuel flow factor is shown and written unscaled, with factor 1. The write handler
@@ -683,24 +683,24 @@ namespace NMEA2000Config2_Main
             // as Windows on x86 is. For example, bytes 0x10, 0x27, 0x00, 0x00 give 10000. The
             // write handler splits the value the same way, so the order of the bytes in this array
             // must match the order of the shifts there.
-            int ZeilenNummer = BitConverter.ToInt32(bytes, 0);
-            textBoxEngineHours.Text = Convert.ToString(ZeilenNummer);
+            int EngineHours = BitConverter.ToInt32(bytes, 0);
+            textBoxEngineHours.Text = Convert.ToString(EngineHours);
         }
 
         private void ButtonWriteEngineHour_Click(object sender, EventArgs e)
         {
             // Convert.ToInt32 throws on empty, non-numeric or out-of-range text. Because this
             // happens before anything is sent, bad input leaves the stored counter untouched.
-            int ZeilenNummer = Convert.ToInt32(textBoxEngineHours.Text);
+            int EngineHours = Convert.ToInt32(textBoxEngineHours.Text);
             // The value is split lowest byte first to match the read handler. For example, 10000
             // gives ee_0 = 0x10, ee_1 = 0x27 and ee_2 = ee_3 = 0. A negative number shifts in sign
             // bits, so -1 is stored as four 0xFF bytes.
-            byte ee_0 = (byte)ZeilenNummer;
+            byte ee_0 = (byte)EngineHours;
             // The shift right is arithmetic on int, and the byte casts keep only the low eight
             // bits of each shifted value.
-            byte ee_1 = (byte)(ZeilenNummer >> 8);
-            byte ee_2 = (byte)(ZeilenNummer >> 16);
-            byte ee_3 = (byte)(ZeilenNummer >> 24);
+            byte ee_1 = (byte)(EngineHours >> 8);
+            byte ee_2 = (byte)(EngineHours >> 16);
+            byte ee_3 = (byte)(EngineHours >> 24);
 
             // The four bytes go out as separate writes. If the link drops partway through, the
             // device keeps a mix of new low bytes and old high bytes.

@@ -218,11 +218,11 @@ namespace NMEA2000Config2_Main
         ToolStripMenuItem softwareUpdateToolStripMenuItem;
         ToolStripMenuItem produktionToolStripMenuItem;
         ToolStripMenuItem adressClaimToolStripMenuItem;
-        ToolStripMenuItem produktinfoNameToolStripMenuItem;
+        ToolStripMenuItem produktinfoTypeToolStripMenuItem;
         ToolStripMenuItem produktinfoModellToolStripMenuItem;
         ToolStripMenuItem produktinfoSerialNrToolStripMenuItem;
         ToolStripMenuItem spannungsteilerToolStripMenuItem;
-        ToolStripMenuItem storageDeviceToolStripMenuItem;
+        ToolStripMenuItem erweiterteNMEA2000EinstellungenToolStripMenuItem;
         ToolStripMenuItem produktinfoCodeToolStripMenuItem;
 
         /// <summary>

@@ -53,10 +53,10 @@ namespace NMEA2000Config2.Tests
         [Fact]
         public void ProductType_StoresOnlyTheEnteredCharacters()
         {
-            Save("produktinfoNameToolStripMenuItem", "MDE644 Test");
-            Assert.Equal(new[] { "MDE644 Test" }, Save("produktinfoNameToolStripMenuItem", "MDE"));
+            Save("produktinfoTypeToolStripMenuItem", "MDE644 Test");
+            Assert.Equal(new[] { "MDE644 Test" }, Save("produktinfoTypeToolStripMenuItem", "MDE"));
             Assert.Equal(255, bench.Peek(1, 18));
-            Assert.Equal(new[] { "MDE" }, Save("produktinfoNameToolStripMenuItem"));
+            Assert.Equal(new[] { "MDE" }, Save("produktinfoTypeToolStripMenuItem"));
         }
 
         [Fact]
@@ -86,7 +86,7 @@ namespace NMEA2000Config2.Tests
         [Fact]
         public void ExtendedNmea2000Settings_ShowTheModuleTypeAsDeviceId()
         {
-            Assert.Equal("121", Save("storageDeviceToolStripMenuItem", 9, 121, 35, 2)[1]);
+            Assert.Equal("121", Save("erweiterteNMEA2000EinstellungenToolStripMenuItem", 9, 121, 35, 2)[1]);
             Assert.Equal(new byte[] { 9, 35, 2 }, new[] { bench.Peek(1, 4), bench.Peek(1, 1), bench.Peek(1, 2) });
         }
     }

@@ -3,29 +3,24 @@ namespace NMEA2000Config2_Main {
 
         void ButtonWriteRevolution_Click(object sender, global::System.EventArgs e) {
             WriteTextTo2Bytes(128, 130, 131, RevolutionLimit.Text, 1);
-            byte value = 0;
 
-            value = global::System.Convert.ToByte(RevolutionLimitEnableCheckBox.Checked);
-            NMEA2000Config2.SerialMessage serialMessage23 = new NMEA2000Config2.SerialMessage(128, 132, value);
-            serialMessage23.Send(serialPort1);
+            byte value = global::System.Convert.ToByte(RevolutionLimitEnableCheckBox.Checked);
+            new NMEA2000Config2.SerialMessage(128, 132, value).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage24 = new NMEA2000Config2.SerialMessage();
             serialMessage24.Receive(serialPort1);
 
             value = global::System.Convert.ToByte(trackBarDamping.Value);
-            NMEA2000Config2.SerialMessage serialMessage = new NMEA2000Config2.SerialMessage(128, 133, value);
-            serialMessage.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(128, 133, value).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage1 = new NMEA2000Config2.SerialMessage();
             serialMessage1.Receive(serialPort1);
 
             value = 100;
-            NMEA2000Config2.SerialMessage serialMessage4 = new NMEA2000Config2.SerialMessage(0, 138, 0);
-            serialMessage4.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(0, 138, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage5 = new NMEA2000Config2.SerialMessage();
             if (serialMessage5.Receive(serialPort1)) {
                 value = serialMessage5.EEPromValue;
             }
-            NMEA2000Config2.SerialMessage serialMessage2 = new NMEA2000Config2.SerialMessage(128, 138, value);
-            serialMessage2.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(128, 138, value).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage3 = new NMEA2000Config2.SerialMessage();
             serialMessage3.Receive(serialPort1);
         }
@@ -34,8 +29,7 @@ namespace NMEA2000Config2_Main {
             byte value = 0;
             NMEA2000Config2.FormConfig FormConfig = new NMEA2000Config2.FormConfig();
 
-            NMEA2000Config2.SerialMessage serialMessage = new NMEA2000Config2.SerialMessage(0, 140, 0);
-            serialMessage.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(0, 140, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage2 = new NMEA2000Config2.SerialMessage();
             if (serialMessage2.Receive(serialPort1)) {
                 value = serialMessage2.EEPromValue;
@@ -49,8 +43,7 @@ namespace NMEA2000Config2_Main {
                 FormConfig.ConfigBit7 = (value & 0b10000000) > 0;
             }
 
-            NMEA2000Config2.SerialMessage serialMessage3 = new NMEA2000Config2.SerialMessage(0, 139, 0);
-            serialMessage3.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(0, 139, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage4 = new NMEA2000Config2.SerialMessage();
             if (serialMessage4.Receive(serialPort1)) {
                 FormConfig.WaitTime = serialMessage4.EEPromValue;
@@ -84,14 +77,11 @@ namespace NMEA2000Config2_Main {
                     value |= 0b10000000;
                 }
 
-                NMEA2000Config2.SerialMessage serialMessage5 = new NMEA2000Config2.SerialMessage(128, 140, value);
-                serialMessage5.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(128, 140, value).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage6 = new NMEA2000Config2.SerialMessage();
-                if (serialMessage6.Receive(serialPort1)) {
-                }
+                serialMessage6.Receive(serialPort1);
 
-                NMEA2000Config2.SerialMessage serialMessage7 = new NMEA2000Config2.SerialMessage(128, 139, FormConfig.WaitTime);
-                serialMessage7.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(128, 139, FormConfig.WaitTime).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage8 = new NMEA2000Config2.SerialMessage();
                 if (serialMessage8.Receive(serialPort1)) {
                     global::System.Windows.Forms.MessageBox.Show("Konfiguration gespeichert", "Speichern", global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Asterisk);
@@ -193,57 +183,49 @@ namespace NMEA2000Config2_Main {
         void adressClaimToolStripMenuItem_Click(object sender, global::System.EventArgs e) {
             NMEA2000Config2.FormAddressClaim FormAddressClaim = new NMEA2000Config2.FormAddressClaim();
 
-            NMEA2000Config2.SerialMessage serialMessage = new NMEA2000Config2.SerialMessage(1, 7, 0);
-            serialMessage.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(1, 7, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage2 = new NMEA2000Config2.SerialMessage();
             if (serialMessage2.Receive(serialPort1)) {
                 FormAddressClaim.b0 = serialMessage2.EEPromValue;
             }
 
-            NMEA2000Config2.SerialMessage serialMessage3 = new NMEA2000Config2.SerialMessage(1, 8, 0);
-            serialMessage3.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(1, 8, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage4 = new NMEA2000Config2.SerialMessage();
             if (serialMessage4.Receive(serialPort1)) {
                 FormAddressClaim.b1 = serialMessage4.EEPromValue;
             }
 
-            NMEA2000Config2.SerialMessage serialMessage5 = new NMEA2000Config2.SerialMessage(1, 9, 0);
-            serialMessage5.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(1, 9, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage6 = new NMEA2000Config2.SerialMessage();
             if (serialMessage6.Receive(serialPort1)) {
                 FormAddressClaim.b2 = serialMessage6.EEPromValue;
             }
 
-            NMEA2000Config2.SerialMessage serialMessage7 = new NMEA2000Config2.SerialMessage(1, 10, 0);
-            serialMessage7.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(1, 10, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage8 = new NMEA2000Config2.SerialMessage();
             if (serialMessage8.Receive(serialPort1)) {
                 FormAddressClaim.b3 = serialMessage8.EEPromValue;
             }
 
-            NMEA2000Config2.SerialMessage serialMessage9 = new NMEA2000Config2.SerialMessage(1, 11, 0);
-            serialMessage9.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(1, 11, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage10 = new NMEA2000Config2.SerialMessage();
             if (serialMessage10.Receive(serialPort1)) {
                 FormAddressClaim.b4 = serialMessage10.EEPromValue;
             }
 
-            NMEA2000Config2.SerialMessage serialMessage11 = new NMEA2000Config2.SerialMessage(1, 12, 0);
-            serialMessage11.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(1, 12, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage12 = new NMEA2000Config2.SerialMessage();
             if (serialMessage12.Receive(serialPort1)) {
                 FormAddressClaim.b5 = serialMessage12.EEPromValue;
             }
 
-            NMEA2000Config2.SerialMessage serialMessage13 = new NMEA2000Config2.SerialMessage(1, 13, 0);
-            serialMessage13.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(1, 13, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage14 = new NMEA2000Config2.SerialMessage();
             if (serialMessage14.Receive(serialPort1)) {
                 FormAddressClaim.b6 = serialMessage14.EEPromValue;
             }
 
-            NMEA2000Config2.SerialMessage serialMessage15 = new NMEA2000Config2.SerialMessage(1, 14, 0);
-            serialMessage15.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(1, 14, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage16 = new NMEA2000Config2.SerialMessage();
             if (serialMessage16.Receive(serialPort1)) {
                 FormAddressClaim.b7 = serialMessage16.EEPromValue;
@@ -251,53 +233,37 @@ namespace NMEA2000Config2_Main {
 
             FormAddressClaim.ShowDialog();
             if (FormAddressClaim.SAVE == true) {
-                NMEA2000Config2.SerialMessage serialMessage18 = new NMEA2000Config2.SerialMessage(129, global::System.Convert.ToByte(7), FormAddressClaim.b0);
-                serialMessage18.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(129, 7, FormAddressClaim.b0).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage19 = new NMEA2000Config2.SerialMessage();
-                if (serialMessage19.Receive(serialPort1)) {
-                }
+                serialMessage19.Receive(serialPort1);
 
-                NMEA2000Config2.SerialMessage serialMessage20 = new NMEA2000Config2.SerialMessage(129, global::System.Convert.ToByte(8), FormAddressClaim.b1);
-                serialMessage20.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(129, 8, FormAddressClaim.b1).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage21 = new NMEA2000Config2.SerialMessage();
-                if (serialMessage21.Receive(serialPort1)) {
-                }
+                serialMessage21.Receive(serialPort1);
 
-                NMEA2000Config2.SerialMessage serialMessage22 = new NMEA2000Config2.SerialMessage(129, global::System.Convert.ToByte(9), FormAddressClaim.b2);
-                serialMessage22.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(129, 9, FormAddressClaim.b2).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage23 = new NMEA2000Config2.SerialMessage();
-                if (serialMessage23.Receive(serialPort1)) {
-                }
+                serialMessage23.Receive(serialPort1);
 
-                NMEA2000Config2.SerialMessage serialMessage24 = new NMEA2000Config2.SerialMessage(129, global::System.Convert.ToByte(10), FormAddressClaim.b3);
-                serialMessage24.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(129, 10, FormAddressClaim.b3).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage25 = new NMEA2000Config2.SerialMessage();
-                if (serialMessage25.Receive(serialPort1)) {
-                }
+                serialMessage25.Receive(serialPort1);
 
-                NMEA2000Config2.SerialMessage serialMessage26 = new NMEA2000Config2.SerialMessage(129, global::System.Convert.ToByte(11), FormAddressClaim.b4);
-                serialMessage26.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(129, 11, FormAddressClaim.b4).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage27 = new NMEA2000Config2.SerialMessage();
-                if (serialMessage27.Receive(serialPort1)) {
-                }
+                serialMessage27.Receive(serialPort1);
 
-                NMEA2000Config2.SerialMessage serialMessage28 = new NMEA2000Config2.SerialMessage(129, global::System.Convert.ToByte(12), FormAddressClaim.b5);
-                serialMessage28.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(129, 12, FormAddressClaim.b5).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage29 = new NMEA2000Config2.SerialMessage();
-                if (serialMessage29.Receive(serialPort1)) {
-                }
+                serialMessage29.Receive(serialPort1);
 
-                NMEA2000Config2.SerialMessage serialMessage30 = new NMEA2000Config2.SerialMessage(129, global::System.Convert.ToByte(13), FormAddressClaim.b6);
-                serialMessage30.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(129, 13, FormAddressClaim.b6).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage31 = new NMEA2000Config2.SerialMessage();
-                if (serialMessage31.Receive(serialPort1)) {
-                }
+                serialMessage31.Receive(serialPort1);
 
-                NMEA2000Config2.SerialMessage serialMessage32 = new NMEA2000Config2.SerialMessage(129, global::System.Convert.ToByte(14), FormAddressClaim.b7);
-                serialMessage32.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(129, 14, FormAddressClaim.b7).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage33 = new NMEA2000Config2.SerialMessage();
-                if (serialMessage33.Receive(serialPort1)) {
-                }
+                serialMessage33.Receive(serialPort1);
 
                 global::System.Windows.Forms.MessageBox.Show("Werte gespeichert.\nBitte Interface neu starten, damit die Einstellungen übernommen werden! \n\n(Versorgungspannung aus- und wieder einschalten)");
             }
@@ -309,8 +275,7 @@ namespace NMEA2000Config2_Main {
             FormProductInfoType.Type = "";
 
             for (int i = 0; i < 32; i++) {
-                NMEA2000Config2.SerialMessage serialMessage = new NMEA2000Config2.SerialMessage(1, global::System.Convert.ToByte(15 + i), 0);
-                serialMessage.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(1, global::System.Convert.ToByte(15 + i), 0).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage2 = new NMEA2000Config2.SerialMessage();
                 if (serialMessage2.Receive(serialPort1)) {
                     b = serialMessage2.EEPromValue;
@@ -332,11 +297,9 @@ namespace NMEA2000Config2_Main {
                     else {
                         b = 255;
                     }
-                    NMEA2000Config2.SerialMessage serialMessage3 = new NMEA2000Config2.SerialMessage(129, global::System.Convert.ToByte(15 + i), b);
-                    serialMessage3.Send(serialPort1);
+                    new NMEA2000Config2.SerialMessage(129, global::System.Convert.ToByte(15 + i), b).Send(serialPort1);
                     NMEA2000Config2.SerialMessage serialMessage4 = new NMEA2000Config2.SerialMessage();
-                    if (serialMessage4.Receive(serialPort1)) {
-                    }
+                    serialMessage4.Receive(serialPort1);
                 }
             }
         }
@@ -347,8 +310,7 @@ namespace NMEA2000Config2_Main {
             FormProductInfoModel.Type = "";
 
             for (int i = 0; i < 32; i++) {
-                NMEA2000Config2.SerialMessage serialMessage = new NMEA2000Config2.SerialMessage(1, global::System.Convert.ToByte(47 + i), 0);
-                serialMessage.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(1, global::System.Convert.ToByte(47 + i), 0).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage2 = new NMEA2000Config2.SerialMessage();
                 if (serialMessage2.Receive(serialPort1)) {
                     b = serialMessage2.EEPromValue;
@@ -370,11 +332,9 @@ namespace NMEA2000Config2_Main {
                     else {
                         b = 255;
                     }
-                    NMEA2000Config2.SerialMessage serialMessage3 = new NMEA2000Config2.SerialMessage(129, global::System.Convert.ToByte(47 + i), b);
-                    serialMessage3.Send(serialPort1);
+                    new NMEA2000Config2.SerialMessage(129, global::System.Convert.ToByte(47 + i), b).Send(serialPort1);
                     NMEA2000Config2.SerialMessage serialMessage4 = new NMEA2000Config2.SerialMessage();
-                    if (serialMessage4.Receive(serialPort1)) {
-                    }
+                    serialMessage4.Receive(serialPort1);
                 }
             }
         }
@@ -385,8 +345,7 @@ namespace NMEA2000Config2_Main {
             FormProductInfoSerial.Type = "";
 
             for (int i = 0; i < 32; i++) {
-                NMEA2000Config2.SerialMessage serialMessage = new NMEA2000Config2.SerialMessage(1, global::System.Convert.ToByte(79 + i), 0);
-                serialMessage.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(1, global::System.Convert.ToByte(79 + i), 0).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage2 = new NMEA2000Config2.SerialMessage();
                 if (serialMessage2.Receive(serialPort1)) {
                     b = serialMessage2.EEPromValue;
@@ -408,12 +367,9 @@ namespace NMEA2000Config2_Main {
                     else {
                         b = 255;
                     }
-                    NMEA2000Config2.SerialMessage serialMessage3 = new NMEA2000Config2.SerialMessage(129, global::System.Convert.ToByte(79 + i), b);
-                    serialMessage3.Send(serialPort1);
+                    new NMEA2000Config2.SerialMessage(129, global::System.Convert.ToByte(79 + i), b).Send(serialPort1);
                     NMEA2000Config2.SerialMessage serialMessage4 = new NMEA2000Config2.SerialMessage();
-                    if (serialMessage4.Receive(serialPort1)) {
-
-                    }
+                    serialMessage4.Receive(serialPort1);
                 }
             }
         }
@@ -421,36 +377,31 @@ namespace NMEA2000Config2_Main {
         private void spannungsteilerToolStripMenuItem_Click(object sender, global::System.EventArgs e) {
             NMEA2000Config2.FormSpannungsTeiler FormSpannungsTeiler = new NMEA2000Config2.FormSpannungsTeiler();
 
-            NMEA2000Config2.SerialMessage serialMessage = new NMEA2000Config2.SerialMessage(0, 64, 0);
-            serialMessage.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(0, 64, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage2 = new NMEA2000Config2.SerialMessage();
             if (serialMessage2.Receive(serialPort1)) {
                 FormSpannungsTeiler.Input1 = serialMessage2.EEPromValue;
             }
 
-            NMEA2000Config2.SerialMessage serialMessage3 = new NMEA2000Config2.SerialMessage(0, 94, 0);
-            serialMessage3.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(0, 94, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage4 = new NMEA2000Config2.SerialMessage();
             if (serialMessage4.Receive(serialPort1)) {
                 FormSpannungsTeiler.Input2 = serialMessage4.EEPromValue;
             }
 
-            NMEA2000Config2.SerialMessage serialMessage5 = new NMEA2000Config2.SerialMessage(0, 34, 0);
-            serialMessage5.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(0, 34, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage6 = new NMEA2000Config2.SerialMessage();
             if (serialMessage6.Receive(serialPort1)) {
                 FormSpannungsTeiler.Input3 = serialMessage6.EEPromValue;
             }
 
-            NMEA2000Config2.SerialMessage serialMessage7 = new NMEA2000Config2.SerialMessage(0, 125, 0);
-            serialMessage7.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(0, 125, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage8 = new NMEA2000Config2.SerialMessage();
             if (serialMessage8.Receive(serialPort1)) {
                 FormSpannungsTeiler.Input4 = serialMessage8.EEPromValue;
             }
 
-            NMEA2000Config2.SerialMessage serialMessage9 = new NMEA2000Config2.SerialMessage(0, 138, 0);
-            serialMessage9.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(0, 138, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage10 = new NMEA2000Config2.SerialMessage();
             if (serialMessage10.Receive(serialPort1)) {
                 FormSpannungsTeiler.RPM = serialMessage10.EEPromValue;
@@ -458,65 +409,51 @@ namespace NMEA2000Config2_Main {
 
             FormSpannungsTeiler.ShowDialog();
             if (FormSpannungsTeiler.SAVE == true) {
-                NMEA2000Config2.SerialMessage serialMessage12 = new NMEA2000Config2.SerialMessage(128, 64, FormSpannungsTeiler.Input1);
-                serialMessage12.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(128, 64, FormSpannungsTeiler.Input1).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage13 = new NMEA2000Config2.SerialMessage();
-                if (serialMessage13.Receive(serialPort1)) {
-                }
+                serialMessage13.Receive(serialPort1);
 
-                NMEA2000Config2.SerialMessage serialMessage14 = new NMEA2000Config2.SerialMessage(128, 94, FormSpannungsTeiler.Input2);
-                serialMessage14.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(128, 94, FormSpannungsTeiler.Input2).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage15 = new NMEA2000Config2.SerialMessage();
-                if (serialMessage15.Receive(serialPort1)) {
-                }
+                serialMessage15.Receive(serialPort1);
 
-                NMEA2000Config2.SerialMessage serialMessage16 = new NMEA2000Config2.SerialMessage(128, 34, FormSpannungsTeiler.Input3);
-                serialMessage16.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(128, 34, FormSpannungsTeiler.Input3).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage17 = new NMEA2000Config2.SerialMessage();
-                if (serialMessage17.Receive(serialPort1)) {
-                }
+                serialMessage17.Receive(serialPort1);
 
-                NMEA2000Config2.SerialMessage serialMessage18 = new NMEA2000Config2.SerialMessage(128, 125, FormSpannungsTeiler.Input4);
-                serialMessage18.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(128, 125, FormSpannungsTeiler.Input4).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage19 = new NMEA2000Config2.SerialMessage();
-                if (serialMessage19.Receive(serialPort1)) {
-                }
+                serialMessage19.Receive(serialPort1);
 
 
-                NMEA2000Config2.SerialMessage serialMessage20 = new NMEA2000Config2.SerialMessage(128, 138, FormSpannungsTeiler.RPM);
-                serialMessage20.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(128, 138, FormSpannungsTeiler.RPM).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage21 = new NMEA2000Config2.SerialMessage();
-                if (serialMessage21.Receive(serialPort1)) {
-                }                
+                serialMessage21.Receive(serialPort1);                
             }
         }
 
         void erweiterteNMEA2000EinstellungenToolStripMenuItem_Click(object sender, global::System.EventArgs e) {
             NMEA2000Config2.FormNavicoDevice FormNavicoDevice = new NMEA2000Config2.FormNavicoDevice();
 
-            NMEA2000Config2.SerialMessage serialMessage = new NMEA2000Config2.SerialMessage(1, 4, 0);
-            serialMessage.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(1, 4, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage2 = new NMEA2000Config2.SerialMessage();
             if (serialMessage2.Receive(serialPort1)) {
                 FormNavicoDevice.NavicoDevID = serialMessage2.EEPromValue;
             }
 
-            NMEA2000Config2.SerialMessage serialMessage3 = new NMEA2000Config2.SerialMessage(0, 1, 0);
-            serialMessage3.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(0, 1, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage4 = new NMEA2000Config2.SerialMessage();
             if (serialMessage4.Receive(serialPort1)) {
                 FormNavicoDevice.DeviceID = serialMessage4.EEPromValue;
             }
 
-            NMEA2000Config2.SerialMessage serialMessage5 = new NMEA2000Config2.SerialMessage(1, 1, 0);
-            serialMessage5.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(1, 1, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage6 = new NMEA2000Config2.SerialMessage();
             if (serialMessage6.Receive(serialPort1)) {
                 FormNavicoDevice.DeviceAddress = serialMessage6.EEPromValue;
             }
 
-            NMEA2000Config2.SerialMessage serialMessage7 = new NMEA2000Config2.SerialMessage(1, 2, 0);
-            serialMessage7.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(1, 2, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage8 = new NMEA2000Config2.SerialMessage();
             if (serialMessage8.Receive(serialPort1)) {
                 FormNavicoDevice.DeviceInstance = serialMessage8.EEPromValue;
@@ -524,44 +461,34 @@ namespace NMEA2000Config2_Main {
 
             FormNavicoDevice.ShowDialog();
             if (FormNavicoDevice.SAVE == true) {
-                NMEA2000Config2.SerialMessage serialMessage12 = new NMEA2000Config2.SerialMessage(129, 4, FormNavicoDevice.NavicoDevID);
-                serialMessage12.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(129, 4, FormNavicoDevice.NavicoDevID).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage13 = new NMEA2000Config2.SerialMessage();
-                if (serialMessage13.Receive(serialPort1)) {
-                }
+                serialMessage13.Receive(serialPort1);
 
-                NMEA2000Config2.SerialMessage serialMessage14 = new NMEA2000Config2.SerialMessage(128, 1, FormNavicoDevice.DeviceID);
-                serialMessage14.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(128, 1, FormNavicoDevice.DeviceID).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage15 = new NMEA2000Config2.SerialMessage();
-                if (serialMessage15.Receive(serialPort1)) {
-                }
+                serialMessage15.Receive(serialPort1);
 
-                NMEA2000Config2.SerialMessage serialMessage16 = new NMEA2000Config2.SerialMessage(129, 1, FormNavicoDevice.DeviceAddress);
-                serialMessage16.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(129, 1, FormNavicoDevice.DeviceAddress).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage17 = new NMEA2000Config2.SerialMessage();
-                if (serialMessage17.Receive(serialPort1)) {
-                }
+                serialMessage17.Receive(serialPort1);
 
-                NMEA2000Config2.SerialMessage serialMessage18 = new NMEA2000Config2.SerialMessage(129, 2, FormNavicoDevice.DeviceInstance);
-                serialMessage18.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(129, 2, FormNavicoDevice.DeviceInstance).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage19 = new NMEA2000Config2.SerialMessage();
-                if (serialMessage19.Receive(serialPort1)) {
-                }
+                serialMessage19.Receive(serialPort1);
             }
         }
 
         void produktinfoCodeToolStripMenuItem_Click(object sender, global::System.EventArgs e) {
             NMEA2000Config2.FormProductInfoMfcCode FormProductInfoMfcCode = new NMEA2000Config2.FormProductInfoMfcCode();
 
-            NMEA2000Config2.SerialMessage serialMessage = new NMEA2000Config2.SerialMessage(1, 5, 0);
-            serialMessage.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(1, 5, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage2 = new NMEA2000Config2.SerialMessage();
             if (serialMessage2.Receive(serialPort1)) {
                 FormProductInfoMfcCode.MfcCode0 = serialMessage2.EEPromValue;
             }
 
-            NMEA2000Config2.SerialMessage serialMessage4 = new NMEA2000Config2.SerialMessage(1, 6, 0);
-            serialMessage4.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(1, 6, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage5 = new NMEA2000Config2.SerialMessage();
             if (serialMessage5.Receive(serialPort1)) {
                 FormProductInfoMfcCode.MfcCode1 = serialMessage5.EEPromValue;
@@ -569,17 +496,13 @@ namespace NMEA2000Config2_Main {
 
             FormProductInfoMfcCode.ShowDialog();
             if (FormProductInfoMfcCode.SAVE == true) {
-                NMEA2000Config2.SerialMessage serialMessage8 = new NMEA2000Config2.SerialMessage(129, 5, FormProductInfoMfcCode.MfcCode0);
-                serialMessage8.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(129, 5, FormProductInfoMfcCode.MfcCode0).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage9 = new NMEA2000Config2.SerialMessage();
-                if (serialMessage9.Receive(serialPort1)) {
-                }
+                serialMessage9.Receive(serialPort1);
 
-                NMEA2000Config2.SerialMessage serialMessage10 = new NMEA2000Config2.SerialMessage(129, 6, FormProductInfoMfcCode.MfcCode1);
-                serialMessage10.Send(serialPort1);
+                new NMEA2000Config2.SerialMessage(129, 6, FormProductInfoMfcCode.MfcCode1).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage11 = new NMEA2000Config2.SerialMessage();
-                if (serialMessage11.Receive(serialPort1)) {
-                }
+                serialMessage11.Receive(serialPort1);
 
             }
         }

@@ -27,7 +27,6 @@ namespace NMEA2000Config2_Main
                 // before it keep their new values.
                 EEPROM_Read = new BinaryReader(File.OpenRead(OpenFDialog.FileName));
 
-                String ReadString = null;
                 int i;
 
                 byte[] Header = new byte[6];
@@ -50,7 +49,6 @@ namespace NMEA2000Config2_Main
                         // so the last byte of the template keeps whatever value it already held
                         // when a file is loaded.
                         EEPROMTemplate[i] = EEPROM_Read.ReadByte();
-                        ReadString += EEPROMTemplate[i];
                     }
                     OilPressTextBoxVoltage1.Text = ConvToText(40);
                     OilPressTextBoxVoltage2.Text = ConvToText(42);
@@ -155,20 +153,11 @@ namespace NMEA2000Config2_Main
                     }
                     textBoxFuelFlowF.Text = ConvToText(134);
                     textBoxFuelFlowR.Text = ConvToText(136);
-                    byte HourMeter_0 = 0;
-                    byte HourMeter_1 = 0;
-                    byte HourMeter_2 = 0;
-                    byte HourMeter_3 = 0;
-                    HourMeter_0 = EEPROMTemplate[6];
-                    HourMeter_1 = EEPROMTemplate[7];
-                    HourMeter_2 = EEPROMTemplate[8];
-                    HourMeter_3 = EEPROMTemplate[9];
                     // The engine hours sit at offsets 6 to 9 with the low byte first. This matches
                     // the save handler, which shifts by 0, 8, 16 and 24. BitConverter reads them
                     // in the machine's byte order, which is little-endian on Windows x86 and x64.
                     // Example: bytes 0x10 0x27 0x00 0x00 give 10000.
-                    int HourMeterVariable = BitConverter.ToInt32(new byte[] { HourMeter_0, HourMeter_1, HourMeter_2, HourMeter_3 }, 0);
-                    textBoxEngineHours.Text = Convert.ToString(HourMeterVariable);
+                    textBoxEngineHours.Text = Convert.ToString(BitConverter.ToInt32(EEPROMTemplate, 6));
                     RevolutionLimit.Text = ConvToText(130);
                     RevolutionLimitEnableCheckBox.Checked = Convert.ToBoolean(EEPROMTemplate[132]);
                     trackBarDamping.Value = EEPROMTemplate[133];
@@ -215,10 +204,7 @@ namespace NMEA2000Config2_Main
             // File values are stored big-endian: the high byte is at the given offset and the low
             // byte at the next one. This mirrors WriteBytesToArray. Example: bytes 0x01 0x2C at
             // offset 40 give 300.
-            byte Wert1 = EEPROMTemplate[EEPromAddressByte];
-            int Wert2 = EEPROMTemplate[EEPromAddressByte + 1];
-            string Wert = Convert.ToString(((Wert1 << 8) + Wert2));
-            return Wert;
+            return Convert.ToString((EEPROMTemplate[EEPromAddressByte] << 8) + EEPROMTemplate[EEPromAddressByte + 1]);
         }
 
         // Speichern in Datei
@@ -346,14 +332,10 @@ namespace NMEA2000Config2_Main
                 // Engine hours are stored as four bytes with the low byte first, while the other
                 // fields are high byte first. The open handler reads them back in the same order.
                 int EngineHours = Convert.ToInt32(textBoxEngineHours.Text);
-                byte ReadByteHM1 = (byte)(EngineHours >> 0);
-                byte ReadByteHM2 = (byte)(EngineHours >> 8);
-                byte ReadByteHM3 = (byte)(EngineHours >> 16);
-                byte ReadByteHM4 = (byte)(EngineHours >> 24);
-                EEPROMTemplate[6] = ReadByteHM1;
-                EEPROMTemplate[7] = ReadByteHM2;
-                EEPROMTemplate[8] = ReadByteHM3;
-                EEPROMTemplate[9] = ReadByteHM4;
+                EEPROMTemplate[6] = (byte)(EngineHours >> 0);
+                EEPROMTemplate[7] = (byte)(EngineHours >> 8);
+                EEPROMTemplate[8] = (byte)(EngineHours >> 16);
+                EEPROMTemplate[9] = (byte)(EngineHours >> 24);
                 WriteBytesToArray(130, Convert.ToInt16(RevolutionLimit.Text));
                 EEPROMTemplate[132] = Convert.ToByte(RevolutionLimitEnableCheckBox.Checked);
                 // The damping track bar value must fit in a byte. On load it is assigned straight back
@@ -384,10 +366,8 @@ namespace NMEA2000Config2_Main
         /// </summary>
         private void WriteBytesToArray(byte Position, int Value)
         {
-            byte LowByte = 0;
-            byte HighByte = 0;
-            LowByte = (byte)(Value >> 0);
-            HighByte = (byte)(Value >> 8);
+            byte LowByte = (byte)(Value >> 0);
+            byte HighByte = (byte)(Value >> 8);
             // The high byte goes first, which is the opposite of the serial helpers, where
             // EEPromAddress0 carries the low byte. The file layout and the module protocol
             // therefore use different byte orders for the same 16-bit value.
@@ -400,16 +380,9 @@ namespace NMEA2000Config2_Main
         {
             NMEA2000Config2.SerialMessage ReceivedMsg = new NMEA2000Config2.SerialMessage();
             // This is a probe request, and only a successful Receive counts as a working
-            // connection. The reply's values are read into locals but not used further.
-            NMEA2000Config2.SerialMessage TransmitMsg = new NMEA2000Config2.SerialMessage(0x00, 0x01, (byte)102);
-            TransmitMsg.Send(serialPort1);
-            if (ReceivedMsg.Receive(serialPort1))
-            {
-                byte EEPromValueByte = ReceivedMsg.EEPromValue;
-                byte Modultype = Offset.Modultype;
-                return;
-            }
-            else
+            // connection.
+            new NMEA2000Config2.SerialMessage(0x00, 0x01, 102).Send(serialPort1);
+            if (!ReceivedMsg.Receive(serialPort1))
             {
                 MessageBox.Show("Fehler beim Übertragen von Daten\n\n" + "Bitte die Verbindung überprüfen und erneut versuchen!", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
@@ -524,19 +497,15 @@ namespace NMEA2000Config2_Main
         private string ReadVoltagetoText(byte Command)
         {
             int wert = 0;
-            NMEA2000Config2.SerialMessage TransmitMsg = new NMEA2000Config2.SerialMessage(Command, 0, 0);
-            TransmitMsg.Send(serialPort1);
+            new NMEA2000Config2.SerialMessage(Command, 0, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage ReceivedMsg = new NMEA2000Config2.SerialMessage();
             if (ReceivedMsg.Receive(serialPort1))
             {
-                byte[] ReadArray = new byte[2];
-                ReadArray[0] = ReceivedMsg.EEPromAddress;
-                ReadArray[1] = ReceivedMsg.EEPromValue;
                 // In this reply the address field carries the high byte and the value field the
                 // low byte. The raw count is scaled by 4.887, which appears to give millivolts.
                 // Example: 0x00C8 (200) gives 977.4, which is rounded to 977. Without a reply the
                 // method returns "0".
-                wert = Convert.ToInt16((ReadArray[1] + (ReadArray[0] << 8)) * 4.887f);
+                wert = Convert.ToInt16((ReceivedMsg.EEPromValue + (ReceivedMsg.EEPromAddress << 8)) * 4.887f);
             }
             return Convert.ToString(wert);
         }

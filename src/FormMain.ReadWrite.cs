@@ -110,9 +110,8 @@ namespace NMEA2000Config2_Main
             SerialMessage Response_2 = new SerialMessage();
             Response_2.Receive(serialPort1);
 
-            byte alarm = 0;
             // Convert.ToByte on a bool gives exactly 1 for checked and 0 for unchecked.
-            alarm = Convert.ToByte(OilAlarmCheckBox.Checked);
+            byte alarm = Convert.ToByte(OilAlarmCheckBox.Checked);
             new SerialMessage((byte)Commands.WriteEpprom, (byte)EEpromIndex.OIL_ALARMSTATUS, alarm).Send(serialPort1);
             SerialMessage Response_8 = new SerialMessage();
             Response_8.Receive(serialPort1);
@@ -263,8 +262,7 @@ namespace NMEA2000Config2_Main
             SerialMessage Response_2 = new SerialMessage();
             Response_2.Receive(serialPort1);
 
-            byte alarm = 0;
-            alarm = Convert.ToByte(TempAlarmCheckBox.Checked);
+            byte alarm = Convert.ToByte(TempAlarmCheckBox.Checked);
             new SerialMessage((byte)Commands.WriteEpprom, (byte)EEpromIndex.TEMP_ALARMSTATUS, alarm).Send(serialPort1);
             SerialMessage Response_3 = new SerialMessage();
             Response_3.Receive(serialPort1);
@@ -624,7 +622,7 @@ namespace NMEA2000Config2_Main
         private void ButtonApply_Click(object sender, EventArgs e)
         {
             //Send reset to avr. Reset message id = 238
-            new SerialMessage((byte)238, 0, 0).Send(serialPort1);
+            new SerialMessage(238, 0, 0).Send(serialPort1);
             // The reply is read right away so that the request and reply pairing stays in step for
             // any later exchange.
             SerialMessage Response_1 = new SerialMessage();
@@ -739,7 +737,7 @@ namespace NMEA2000Config2_Main
             // A TrackBar throws ArgumentOutOfRangeException when Value is set outside its Minimum
             // to Maximum range, so the stored damping byte has to fall within the range the
             // control is set up with.
-            if (Response_2.Receive(serialPort1)) { trackBarDamping.Value = Convert.ToUInt16(Response_2.EEPromValue); }
+            if (Response_2.Receive(serialPort1)) { trackBarDamping.Value = Response_2.EEPromValue; }
 
             new SerialMessage((byte)Commands.ReadEpprom, (byte)EEpromIndex.ENGINE_INVERT_ROTATION_DIRECTION, 0).Send(serialPort1);
             SerialMessage Response_3 = new SerialMessage();

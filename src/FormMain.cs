@@ -385,8 +385,6 @@ namespace NMEA2000Config2_Main
                         // overwritten by every reply, even one that turns out not to be a known
                         // module.
                         Offset.Modultype = sm_in.EEPromValue;
-                        UInt16 eepromAddress = sm_in.EEPromAddress;
-                        byte command = sm_in.Command;
 
                         string modultext = "";
 

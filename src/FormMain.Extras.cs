@@ -2,25 +2,25 @@ namespace NMEA2000Config2_Main {
     public partial class FormMain : global::System.Windows.Forms.Form {
 
         void ButtonWriteRevolution_Click(object sender, global::System.EventArgs e) {
-            WriteTextTo2Bytes(128, 130, 131, RevolutionLimit.Text, 1);
+            WriteTextTo2Bytes((byte)NMEA2000Config2.Commands.WriteEpprom, (byte)NMEA2000Config2.EEpromIndex.ENGINE_REVOLUTION_LIMIT_LOW, (byte)NMEA2000Config2.EEpromIndex.ENGINE_REVOLUTION_LIMIT_HIGH, RevolutionLimit.Text, 1);
 
             byte value = global::System.Convert.ToByte(RevolutionLimitEnableCheckBox.Checked);
-            new NMEA2000Config2.SerialMessage(128, 132, value).Send(serialPort1);
+            new NMEA2000Config2.SerialMessage((byte)NMEA2000Config2.Commands.WriteEpprom, (byte)NMEA2000Config2.EEpromIndex.ENGINE_REVOLUTION_LIMIT_ENABLE, value).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage24 = new NMEA2000Config2.SerialMessage();
             serialMessage24.Receive(serialPort1);
 
             value = global::System.Convert.ToByte(trackBarDamping.Value);
-            new NMEA2000Config2.SerialMessage(128, 133, value).Send(serialPort1);
+            new NMEA2000Config2.SerialMessage((byte)NMEA2000Config2.Commands.WriteEpprom, (byte)NMEA2000Config2.EEpromIndex.ENGINE_DAMPING_VALUE, value).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage1 = new NMEA2000Config2.SerialMessage();
             serialMessage1.Receive(serialPort1);
 
             value = 100;
-            new NMEA2000Config2.SerialMessage(0, 138, 0).Send(serialPort1);
+            new NMEA2000Config2.SerialMessage((byte)NMEA2000Config2.Commands.ReadEpprom, 138, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage5 = new NMEA2000Config2.SerialMessage();
             if (serialMessage5.Receive(serialPort1)) {
                 value = serialMessage5.EEPromValue;
             }
-            new NMEA2000Config2.SerialMessage(128, 138, value).Send(serialPort1);
+            new NMEA2000Config2.SerialMessage((byte)NMEA2000Config2.Commands.WriteEpprom, 138, value).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage3 = new NMEA2000Config2.SerialMessage();
             serialMessage3.Receive(serialPort1);
         }
@@ -29,7 +29,7 @@ namespace NMEA2000Config2_Main {
             byte value = 0;
             NMEA2000Config2.FormConfig FormConfig = new NMEA2000Config2.FormConfig();
 
-            new NMEA2000Config2.SerialMessage(0, 140, 0).Send(serialPort1);
+            new NMEA2000Config2.SerialMessage((byte)NMEA2000Config2.Commands.ReadEpprom, 140, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage2 = new NMEA2000Config2.SerialMessage();
             if (serialMessage2.Receive(serialPort1)) {
                 value = serialMessage2.EEPromValue;
@@ -43,7 +43,7 @@ namespace NMEA2000Config2_Main {
                 FormConfig.ConfigBit7 = (value & 0b10000000) > 0;
             }
 
-            new NMEA2000Config2.SerialMessage(0, 139, 0).Send(serialPort1);
+            new NMEA2000Config2.SerialMessage((byte)NMEA2000Config2.Commands.ReadEpprom, 139, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage4 = new NMEA2000Config2.SerialMessage();
             if (serialMessage4.Receive(serialPort1)) {
                 FormConfig.WaitTime = serialMessage4.EEPromValue;
@@ -77,11 +77,11 @@ namespace NMEA2000Config2_Main {
                     value |= 0b10000000;
                 }
 
-                new NMEA2000Config2.SerialMessage(128, 140, value).Send(serialPort1);
+                new NMEA2000Config2.SerialMessage((byte)NMEA2000Config2.Commands.WriteEpprom, 140, value).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage6 = new NMEA2000Config2.SerialMessage();
                 serialMessage6.Receive(serialPort1);
 
-                new NMEA2000Config2.SerialMessage(128, 139, FormConfig.WaitTime).Send(serialPort1);
+                new NMEA2000Config2.SerialMessage((byte)NMEA2000Config2.Commands.WriteEpprom, 139, FormConfig.WaitTime).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage8 = new NMEA2000Config2.SerialMessage();
                 if (serialMessage8.Receive(serialPort1)) {
                     global::System.Windows.Forms.MessageBox.Show("Konfiguration gespeichert", "Speichern", global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Asterisk);
@@ -93,12 +93,12 @@ namespace NMEA2000Config2_Main {
         void historieToolStripMenuItem_Click(object sender, global::System.EventArgs e) {
 
             NMEA2000Config2.FormHistory FormHistory = new NMEA2000Config2.FormHistory();
-            FormHistory.RPM1 = Read2BytesToText(0, 170, 171, 1);
-            FormHistory.RPM2 = Read2BytesToText(0, 172, 173, 1);
-            FormHistory.RPM3 = Read2BytesToText(0, 174, 175, 1);
-            FormHistory.RPM4 = Read2BytesToText(0, 176, 177, 1);
-            FormHistory.RPM5 = Read2BytesToText(0, 178, 179, 1);
-            FormHistory.RPM6 = Read2BytesToText(0, 180, 181, 1);
+            FormHistory.RPM1 = Read2BytesToText((byte)NMEA2000Config2.Commands.ReadEpprom, 170, 171, 1);
+            FormHistory.RPM2 = Read2BytesToText((byte)NMEA2000Config2.Commands.ReadEpprom, 172, 173, 1);
+            FormHistory.RPM3 = Read2BytesToText((byte)NMEA2000Config2.Commands.ReadEpprom, 174, 175, 1);
+            FormHistory.RPM4 = Read2BytesToText((byte)NMEA2000Config2.Commands.ReadEpprom, 176, 177, 1);
+            FormHistory.RPM5 = Read2BytesToText((byte)NMEA2000Config2.Commands.ReadEpprom, 178, 179, 1);
+            FormHistory.RPM6 = Read2BytesToText((byte)NMEA2000Config2.Commands.ReadEpprom, 180, 181, 1);
             FormHistory.ShowDialog();
 
             if (FormHistory.SAVE == true) {
@@ -108,7 +108,7 @@ namespace NMEA2000Config2_Main {
                 Value = (float)global::System.Double.Parse(FormHistory.RPM1.Replace(".", ","), global::System.Globalization.CultureInfo.GetCultureInfo("de-DE")) * 60;
                 if (Value < 65000) {
                     Value16 = global::System.Convert.ToUInt16(Value);
-                    WriteTextTo2Bytes(128, 170, 171, global::System.Convert.ToString(Value16), 1);
+                    WriteTextTo2Bytes((byte)NMEA2000Config2.Commands.WriteEpprom, 170, 171, global::System.Convert.ToString(Value16), 1);
                 }
                 else {
                     Error = true;
@@ -116,7 +116,7 @@ namespace NMEA2000Config2_Main {
                 Value = (float)global::System.Double.Parse(FormHistory.RPM2.Replace(".", ","), global::System.Globalization.CultureInfo.GetCultureInfo("de-DE")) * 60;
                 if (Value < 65000) {
                     Value16 = global::System.Convert.ToUInt16(Value);
-                    WriteTextTo2Bytes(128, 172, 173, global::System.Convert.ToString(Value16), 1);
+                    WriteTextTo2Bytes((byte)NMEA2000Config2.Commands.WriteEpprom, 172, 173, global::System.Convert.ToString(Value16), 1);
                 }
                 else {
                     Error = true;
@@ -124,7 +124,7 @@ namespace NMEA2000Config2_Main {
                 Value = (float)global::System.Double.Parse(FormHistory.RPM3.Replace(".", ","), global::System.Globalization.CultureInfo.GetCultureInfo("de-DE")) * 60;
                 if (Value < 65000) {
                     Value16 = global::System.Convert.ToUInt16(Value);
-                    WriteTextTo2Bytes(128, 174, 175, global::System.Convert.ToString(Value16), 1);
+                    WriteTextTo2Bytes((byte)NMEA2000Config2.Commands.WriteEpprom, 174, 175, global::System.Convert.ToString(Value16), 1);
                 }
                 else {
                     Error = true;
@@ -132,7 +132,7 @@ namespace NMEA2000Config2_Main {
                 Value = (float)global::System.Double.Parse(FormHistory.RPM4.Replace(".", ","), global::System.Globalization.CultureInfo.GetCultureInfo("de-DE")) * 60;
                 if (Value < 65000) {
                     Value16 = global::System.Convert.ToUInt16(Value);
-                    WriteTextTo2Bytes(128, 176, 177, global::System.Convert.ToString(Value16), 1);
+                    WriteTextTo2Bytes((byte)NMEA2000Config2.Commands.WriteEpprom, 176, 177, global::System.Convert.ToString(Value16), 1);
                 }
                 else {
                     Error = true;
@@ -140,7 +140,7 @@ namespace NMEA2000Config2_Main {
                 Value = (float)global::System.Double.Parse(FormHistory.RPM5.Replace(".", ","), global::System.Globalization.CultureInfo.GetCultureInfo("de-DE")) * 60;
                 if (Value < 65000) {
                     Value16 = global::System.Convert.ToUInt16(Value);
-                    WriteTextTo2Bytes(128, 178, 179, global::System.Convert.ToString(Value16), 1);
+                    WriteTextTo2Bytes((byte)NMEA2000Config2.Commands.WriteEpprom, 178, 179, global::System.Convert.ToString(Value16), 1);
                 }
                 else {
                     Error = true;
@@ -148,7 +148,7 @@ namespace NMEA2000Config2_Main {
                 Value = (float)global::System.Double.Parse(FormHistory.RPM6.Replace(".", ","), global::System.Globalization.CultureInfo.GetCultureInfo("de-DE")) * 60;
                 if (Value < 65000) {
                     Value16 = global::System.Convert.ToUInt16(Value);
-                    WriteTextTo2Bytes(128, 180, 181, global::System.Convert.ToString(Value16), 1);
+                    WriteTextTo2Bytes((byte)NMEA2000Config2.Commands.WriteEpprom, 180, 181, global::System.Convert.ToString(Value16), 1);
                 }
                 else {
                     Error = true;
@@ -377,31 +377,31 @@ namespace NMEA2000Config2_Main {
         private void spannungsteilerToolStripMenuItem_Click(object sender, global::System.EventArgs e) {
             NMEA2000Config2.FormSpannungsTeiler FormSpannungsTeiler = new NMEA2000Config2.FormSpannungsTeiler();
 
-            new NMEA2000Config2.SerialMessage(0, 64, 0).Send(serialPort1);
+            new NMEA2000Config2.SerialMessage((byte)NMEA2000Config2.Commands.ReadEpprom, 64, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage2 = new NMEA2000Config2.SerialMessage();
             if (serialMessage2.Receive(serialPort1)) {
                 FormSpannungsTeiler.Input1 = serialMessage2.EEPromValue;
             }
 
-            new NMEA2000Config2.SerialMessage(0, 94, 0).Send(serialPort1);
+            new NMEA2000Config2.SerialMessage((byte)NMEA2000Config2.Commands.ReadEpprom, 94, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage4 = new NMEA2000Config2.SerialMessage();
             if (serialMessage4.Receive(serialPort1)) {
                 FormSpannungsTeiler.Input2 = serialMessage4.EEPromValue;
             }
 
-            new NMEA2000Config2.SerialMessage(0, 34, 0).Send(serialPort1);
+            new NMEA2000Config2.SerialMessage((byte)NMEA2000Config2.Commands.ReadEpprom, 34, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage6 = new NMEA2000Config2.SerialMessage();
             if (serialMessage6.Receive(serialPort1)) {
                 FormSpannungsTeiler.Input3 = serialMessage6.EEPromValue;
             }
 
-            new NMEA2000Config2.SerialMessage(0, 125, 0).Send(serialPort1);
+            new NMEA2000Config2.SerialMessage((byte)NMEA2000Config2.Commands.ReadEpprom, 125, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage8 = new NMEA2000Config2.SerialMessage();
             if (serialMessage8.Receive(serialPort1)) {
                 FormSpannungsTeiler.Input4 = serialMessage8.EEPromValue;
             }
 
-            new NMEA2000Config2.SerialMessage(0, 138, 0).Send(serialPort1);
+            new NMEA2000Config2.SerialMessage((byte)NMEA2000Config2.Commands.ReadEpprom, 138, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage10 = new NMEA2000Config2.SerialMessage();
             if (serialMessage10.Receive(serialPort1)) {
                 FormSpannungsTeiler.RPM = serialMessage10.EEPromValue;
@@ -409,24 +409,24 @@ namespace NMEA2000Config2_Main {
 
             FormSpannungsTeiler.ShowDialog();
             if (FormSpannungsTeiler.SAVE == true) {
-                new NMEA2000Config2.SerialMessage(128, 64, FormSpannungsTeiler.Input1).Send(serialPort1);
+                new NMEA2000Config2.SerialMessage((byte)NMEA2000Config2.Commands.WriteEpprom, 64, FormSpannungsTeiler.Input1).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage13 = new NMEA2000Config2.SerialMessage();
                 serialMessage13.Receive(serialPort1);
 
-                new NMEA2000Config2.SerialMessage(128, 94, FormSpannungsTeiler.Input2).Send(serialPort1);
+                new NMEA2000Config2.SerialMessage((byte)NMEA2000Config2.Commands.WriteEpprom, 94, FormSpannungsTeiler.Input2).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage15 = new NMEA2000Config2.SerialMessage();
                 serialMessage15.Receive(serialPort1);
 
-                new NMEA2000Config2.SerialMessage(128, 34, FormSpannungsTeiler.Input3).Send(serialPort1);
+                new NMEA2000Config2.SerialMessage((byte)NMEA2000Config2.Commands.WriteEpprom, 34, FormSpannungsTeiler.Input3).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage17 = new NMEA2000Config2.SerialMessage();
                 serialMessage17.Receive(serialPort1);
 
-                new NMEA2000Config2.SerialMessage(128, 125, FormSpannungsTeiler.Input4).Send(serialPort1);
+                new NMEA2000Config2.SerialMessage((byte)NMEA2000Config2.Commands.WriteEpprom, 125, FormSpannungsTeiler.Input4).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage19 = new NMEA2000Config2.SerialMessage();
                 serialMessage19.Receive(serialPort1);
 
 
-                new NMEA2000Config2.SerialMessage(128, 138, FormSpannungsTeiler.RPM).Send(serialPort1);
+                new NMEA2000Config2.SerialMessage((byte)NMEA2000Config2.Commands.WriteEpprom, 138, FormSpannungsTeiler.RPM).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage21 = new NMEA2000Config2.SerialMessage();
                 serialMessage21.Receive(serialPort1);                
             }
@@ -441,7 +441,7 @@ namespace NMEA2000Config2_Main {
                 FormNavicoDevice.NavicoDevID = serialMessage2.EEPromValue;
             }
 
-            new NMEA2000Config2.SerialMessage(0, 1, 0).Send(serialPort1);
+            new NMEA2000Config2.SerialMessage((byte)NMEA2000Config2.Commands.ReadEpprom, 1, 0).Send(serialPort1);
             NMEA2000Config2.SerialMessage serialMessage4 = new NMEA2000Config2.SerialMessage();
             if (serialMessage4.Receive(serialPort1)) {
                 FormNavicoDevice.DeviceID = serialMessage4.EEPromValue;
@@ -465,7 +465,7 @@ namespace NMEA2000Config2_Main {
                 NMEA2000Config2.SerialMessage serialMessage13 = new NMEA2000Config2.SerialMessage();
                 serialMessage13.Receive(serialPort1);
 
-                new NMEA2000Config2.SerialMessage(128, 1, FormNavicoDevice.DeviceID).Send(serialPort1);
+                new NMEA2000Config2.SerialMessage((byte)NMEA2000Config2.Commands.WriteEpprom, 1, FormNavicoDevice.DeviceID).Send(serialPort1);
                 NMEA2000Config2.SerialMessage serialMessage15 = new NMEA2000Config2.SerialMessage();
                 serialMessage15.Receive(serialPort1);
 

@@ -381,7 +381,7 @@ namespace NMEA2000Config2_Main
             NMEA2000Config2.SerialMessage ReceivedMsg = new NMEA2000Config2.SerialMessage();
             // This is a probe request, and only a successful Receive counts as a working
             // connection.
-            new NMEA2000Config2.SerialMessage(0x00, 0x01, 102).Send(serialPort1);
+            new NMEA2000Config2.SerialMessage((byte)Commands.ReadEpprom, 0x01, 102).Send(serialPort1);
             if (!ReceivedMsg.Receive(serialPort1))
             {
                 MessageBox.Show("Fehler beim Übertragen von Daten\n\n" + "Bitte die Verbindung überprüfen und erneut versuchen!", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -375,7 +375,7 @@ namespace NMEA2000Config2_Main
                 {
                     // Query for the module type. The reply carries the type in its EEPROM value
                     // field.
-                    SerialMessage sm_out = new SerialMessage(0, 1, 102);
+                    SerialMessage sm_out = new SerialMessage((byte)Commands.ReadEpprom, 1, 102);
                     sm_out.Send(serialPort1);
 
                     SerialMessage sm_in = new SerialMessage();

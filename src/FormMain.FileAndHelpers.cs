@@ -502,7 +502,7 @@ namespace NMEA2000Config2_Main
             if (ReceivedMsg.Receive(serialPort1))
             {
                 // In this reply the address field carries the high byte and the value field the
-                // low byte. The raw count is scaled by 4.887, which appears to give millivolts.
+                // low byte. The raw count is scaled by 4.887 (5000 mV / 1023) to millivolts.
                 // Example: 0x00C8 (200) gives 977.4, which is rounded to 977. Without a reply the
                 // method returns "0".
                 wert = Convert.ToInt16((ReceivedMsg.EEPromValue + (ReceivedMsg.EEPromAddress << 8)) * 4.887f);

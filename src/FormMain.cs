@@ -9,9 +9,9 @@ namespace NMEA2000Config2_Main
     public partial class FormMain : Form
     {
         /// <summary>
-        /// Set by code outside this file when a configuration file has been loaded into
-        /// EEPROMTemplate. While false, the connect handler skips the check that the loaded file
-        /// matches the detected module.
+        /// Set when Datei › Öffnen has loaded a configuration file into EEPROMTemplate. While
+        /// false, the connect handler skips the check that the loaded file matches the detected
+        /// module.
         /// </summary>
         bool ConfigLoaded = false;
 
@@ -459,8 +459,8 @@ namespace NMEA2000Config2_Main
                     }
                     else
                     {
-                        // No valid reply was received. CheckConnection is shown in this file only
-                        // by its call, so nothing is assumed here about what it reports.
+                        // No valid reply was received. With the port closed again, CheckConnection
+                        // reports the failed transfer.
                         serialPort1.Close();
                         progressBar1.Value = 0;
                         ButtonConnect.Enabled = true;
